@@ -1,0 +1,12 @@
+/*
+ * The handler signature for the worksheet-new event, which receives the affected worksheet's uid
+ * string.
+ */
+using System.Runtime.InteropServices;
+
+namespace Pellenix.Workspace3D {
+[ComVisible(false)]
+[TypeLibType(TypeLibTypeFlags.FHidden)]
+public delegate void _IWorkspaceEvents_WorksheetNewEventHandler([In, MarshalAs(UnmanagedType.BStr)] string uid);
+
+} // namespace Pellenix.Workspace3D

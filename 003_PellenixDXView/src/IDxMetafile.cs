@@ -1,0 +1,31 @@
+/*
+ * Wraps a native metafile object that is filled from an enhanced-metafile handle, checked with
+ * IsOK and written to disk under a full path with SaveAs.
+ */
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Pellenix.DXView
+{
+	[ComImport]
+	[Guid("5DEE4175-2DFD-4914-8081-DB7E6BDEBDFD")]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	public interface IDxMetafile
+	{
+		[TypeLibFunc(64)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		bool SaveAs([In][MarshalAs(UnmanagedType.BStr)] string fullName);
+
+		[TypeLibFunc(64)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void FromHMETAFILE([ComAliasName("Pellenix.DXView.wireHENHMETAFILE")][In] ref _userHENHMETAFILE h_Metafile);
+
+		[TypeLibFunc(64)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		bool IsOK();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(64)]
+		bool RequiresOffset(out int offsetX, out int offsetY);
+	}
+}
