@@ -224,149 +224,243 @@ namespace Pellenix.XView3D {
  }
  
  /// <summary>
- /// Hidden delegates are the handler types for the event source that wraps the interface above;
- /// their parameter lists must mirror the matching interface methods exactly. Not every interface
- /// method has a delegate here, so those events cannot be subscribed to through one.
+ /// .NET view of the event source above: one add_/remove_ pair per event. The runtime creates
+ /// _IXViewEvents_EventProvider over the component's connection points to implement it.
  /// </summary>
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+ [ComEventInterface(typeof(_IXViewEvents), typeof(_IXViewEvents_EventProvider))]
+ [ComVisible(false)]
+ public interface _IXViewEvents_Event {
+  void add_Pick(_IXViewEvents_PickEventHandler value);
+  void remove_Pick(_IXViewEvents_PickEventHandler value);
+  void add_ViewportActiveChanged(_IXViewEvents_ViewportActiveChangedEventHandler value);
+  void remove_ViewportActiveChanged(_IXViewEvents_ViewportActiveChangedEventHandler value);
+  void add_UserDefinedCmd(_IXViewEvents_UserDefinedCmdEventHandler value);
+  void remove_UserDefinedCmd(_IXViewEvents_UserDefinedCmdEventHandler value);
+  void add_ImportModelCompleted(_IXViewEvents_ImportModelCompletedEventHandler value);
+  void remove_ImportModelCompleted(_IXViewEvents_ImportModelCompletedEventHandler value);
+  void add_ControlInitialized(_IXViewEvents_ControlInitializedEventHandler value);
+  void remove_ControlInitialized(_IXViewEvents_ControlInitializedEventHandler value);
+  void add_MarkupComplete(_IXViewEvents_MarkupCompleteEventHandler value);
+  void remove_MarkupComplete(_IXViewEvents_MarkupCompleteEventHandler value);
+  void add_MarkupDelete(_IXViewEvents_MarkupDeleteEventHandler value);
+  void remove_MarkupDelete(_IXViewEvents_MarkupDeleteEventHandler value);
+  void add_MouseAction(_IXViewEvents_MouseActionEventHandler value);
+  void remove_MouseAction(_IXViewEvents_MouseActionEventHandler value);
+  void add_ControlUnload(_IXViewEvents_ControlUnloadEventHandler value);
+  void remove_ControlUnload(_IXViewEvents_ControlUnloadEventHandler value);
+  void add_Error(_IXViewEvents_ErrorEventHandler value);
+  void remove_Error(_IXViewEvents_ErrorEventHandler value);
+  void add_Message(_IXViewEvents_MessageEventHandler value);
+  void remove_Message(_IXViewEvents_MessageEventHandler value);
+  void add_BeforeNavigate(_IXViewEvents_BeforeNavigateEventHandler value);
+  void remove_BeforeNavigate(_IXViewEvents_BeforeNavigateEventHandler value);
+  void add_NavigateComplete(_IXViewEvents_NavigateCompleteEventHandler value);
+  void remove_NavigateComplete(_IXViewEvents_NavigateCompleteEventHandler value);
+  void add_RClickOnPart(_IXViewEvents_RClickOnPartEventHandler value);
+  void remove_RClickOnPart(_IXViewEvents_RClickOnPartEventHandler value);
+  void add_RClickOnMarkup(_IXViewEvents_RClickOnMarkupEventHandler value);
+  void remove_RClickOnMarkup(_IXViewEvents_RClickOnMarkupEventHandler value);
+  void add_RClick(_IXViewEvents_RClickEventHandler value);
+  void remove_RClick(_IXViewEvents_RClickEventHandler value);
+  void add_RClickOnReferenceFrame(_IXViewEvents_RClickOnReferenceFrameEventHandler value);
+  void remove_RClickOnReferenceFrame(_IXViewEvents_RClickOnReferenceFrameEventHandler value);
+  void add_ActiveFrameChanged(_IXViewEvents_ActiveFrameChangedEventHandler value);
+  void remove_ActiveFrameChanged(_IXViewEvents_ActiveFrameChangedEventHandler value);
+  void add_FrameRemovedFromScene(_IXViewEvents_FrameRemovedFromSceneEventHandler value);
+  void remove_FrameRemovedFromScene(_IXViewEvents_FrameRemovedFromSceneEventHandler value);
+  void add_UpdatePart(_IXViewEvents_UpdatePartEventHandler value);
+  void remove_UpdatePart(_IXViewEvents_UpdatePartEventHandler value);
+  void add_UpdateMarkup(_IXViewEvents_UpdateMarkupEventHandler value);
+  void remove_UpdateMarkup(_IXViewEvents_UpdateMarkupEventHandler value);
+  void add_RClickOnXSection(_IXViewEvents_RClickOnXSectionEventHandler value);
+  void remove_RClickOnXSection(_IXViewEvents_RClickOnXSectionEventHandler value);
+  void add_RClickOnRuler(_IXViewEvents_RClickOnRulerEventHandler value);
+  void remove_RClickOnRuler(_IXViewEvents_RClickOnRulerEventHandler value);
+  void add_RClickOnPartElement(_IXViewEvents_RClickOnPartElementEventHandler value);
+  void remove_RClickOnPartElement(_IXViewEvents_RClickOnPartElementEventHandler value);
+  void add_UpdatePartElement(_IXViewEvents_UpdatePartElementEventHandler value);
+  void remove_UpdatePartElement(_IXViewEvents_UpdatePartElementEventHandler value);
+  void add_UpdatePMI(_IXViewEvents_UpdatePMIEventHandler value);
+  void remove_UpdatePMI(_IXViewEvents_UpdatePMIEventHandler value);
+  void add_UpdateAnnotationPlane(_IXViewEvents_UpdateAnnotationPlaneEventHandler value);
+  void remove_UpdateAnnotationPlane(_IXViewEvents_UpdateAnnotationPlaneEventHandler value);
+  void add_RClickOnAnnotationPlane(_IXViewEvents_RClickOnAnnotationPlaneEventHandler value);
+  void remove_RClickOnAnnotationPlane(_IXViewEvents_RClickOnAnnotationPlaneEventHandler value);
+  void add_RClickOnAnnotation(_IXViewEvents_RClickOnAnnotationEventHandler value);
+  void remove_RClickOnAnnotation(_IXViewEvents_RClickOnAnnotationEventHandler value);
+  void add_FrameAddedToScene(_IXViewEvents_FrameAddedToSceneEventHandler value);
+  void remove_FrameAddedToScene(_IXViewEvents_FrameAddedToSceneEventHandler value);
+  void add_ReferenceFrameChanged(_IXViewEvents_ReferenceFrameChangedEventHandler value);
+  void remove_ReferenceFrameChanged(_IXViewEvents_ReferenceFrameChangedEventHandler value);
+  void add_PartTransformed(_IXViewEvents_PartTransformedEventHandler value);
+  void remove_PartTransformed(_IXViewEvents_PartTransformedEventHandler value);
+  void add_ViewCameraChanged(_IXViewEvents_ViewCameraChangedEventHandler value);
+  void remove_ViewCameraChanged(_IXViewEvents_ViewCameraChangedEventHandler value);
+  void add_ViewGeoStateChanged(_IXViewEvents_ViewGeoStateChangedEventHandler value);
+  void remove_ViewGeoStateChanged(_IXViewEvents_ViewGeoStateChangedEventHandler value);
+  void add_ViewXSectionChanged(_IXViewEvents_ViewXSectionChangedEventHandler value);
+  void remove_ViewXSectionChanged(_IXViewEvents_ViewXSectionChangedEventHandler value);
+  void add_ViewCameraAdded(_IXViewEvents_ViewCameraAddedEventHandler value);
+  void remove_ViewCameraAdded(_IXViewEvents_ViewCameraAddedEventHandler value);
+  void add_ViewGeoStateAdded(_IXViewEvents_ViewGeoStateAddedEventHandler value);
+  void remove_ViewGeoStateAdded(_IXViewEvents_ViewGeoStateAddedEventHandler value);
+  void add_ViewXSectionAdded(_IXViewEvents_ViewXSectionAddedEventHandler value);
+  void remove_ViewXSectionAdded(_IXViewEvents_ViewXSectionAddedEventHandler value);
+  void add_ViewCameraRemoved(_IXViewEvents_ViewCameraRemovedEventHandler value);
+  void remove_ViewCameraRemoved(_IXViewEvents_ViewCameraRemovedEventHandler value);
+  void add_ViewGeoStateRemoved(_IXViewEvents_ViewGeoStateRemovedEventHandler value);
+  void remove_ViewGeoStateRemoved(_IXViewEvents_ViewGeoStateRemovedEventHandler value);
+  void add_ViewXSectionRemoved(_IXViewEvents_ViewXSectionRemovedEventHandler value);
+  void remove_ViewXSectionRemoved(_IXViewEvents_ViewXSectionRemovedEventHandler value);
+  void add_SFNodeRemoved(_IXViewEvents_SFNodeRemovedEventHandler value);
+  void remove_SFNodeRemoved(_IXViewEvents_SFNodeRemovedEventHandler value);
+  void add_ViewRemoved(_IXViewEvents_ViewRemovedEventHandler value);
+  void remove_ViewRemoved(_IXViewEvents_ViewRemovedEventHandler value);
+  void add_HilightedPart(_IXViewEvents_HilightedPartEventHandler value);
+  void remove_HilightedPart(_IXViewEvents_HilightedPartEventHandler value);
+  void add_UpdateTreeViews(_IXViewEvents_UpdateTreeViewsEventHandler value);
+  void remove_UpdateTreeViews(_IXViewEvents_UpdateTreeViewsEventHandler value);
+ }
+ 
+ /// <summary>
+ /// Hidden delegates are the handler types for the event source that wraps the interface above;
+ /// their parameter lists must mirror the matching interface methods exactly. Every interface
+ /// method has a delegate here, so each event can be subscribed to through one.
+ /// </summary>
  [ComVisible(false)]
  public delegate void _IXViewEvents_PickEventHandler([In()] int id);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_ViewportActiveChangedEventHandler([In()] int vportID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_UserDefinedCmdEventHandler([In()] int cmdID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_ImportModelCompletedEventHandler([In()] int modID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_ControlInitializedEventHandler();
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_MarkupCompleteEventHandler([In()] [MarshalAs(UnmanagedType.IDispatch)] object markup);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_MarkupDeleteEventHandler([In()] [MarshalAs(UnmanagedType.IDispatch)] object markup);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+ [ComVisible(false)]
+ public delegate void _IXViewEvents_MouseActionEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string mouseButton);
+ 
  [ComVisible(false)]
  public delegate void _IXViewEvents_ControlUnloadEventHandler();
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+ [ComVisible(false)]
+ public delegate void _IXViewEvents_ErrorEventHandler([In()] int msgID, [In()] [MarshalAs(UnmanagedType.BStr)] string errorDesc);
+ 
+ [ComVisible(false)]
+ public delegate void _IXViewEvents_MessageEventHandler([In()] int msgID, [In()] [MarshalAs(UnmanagedType.BStr)] string messageText);
+ 
+ [ComVisible(false)]
+ public delegate void _IXViewEvents_BeforeNavigateEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string url, [In()] [Out()] ref bool cancel);
+ 
+ [ComVisible(false)]
+ public delegate void _IXViewEvents_NavigateCompleteEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string url);
+ 
  [ComVisible(false)]
  public delegate void _IXViewEvents_RClickEventHandler();
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_RClickOnPartEventHandler([In()] int objID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_RClickOnMarkupEventHandler([In()] int mkID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_RClickOnReferenceFrameEventHandler([In()] int objID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_RClickOnRulerEventHandler();
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_RClickOnXSectionEventHandler();
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+ [ComVisible(false)]
+ public delegate void _IXViewEvents_RClickOnPartElementEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string InstanceGuid, [In()] int elementId);
+ 
  [ComVisible(false)]
  public delegate void _IXViewEvents_UpdatePartEventHandler([In()] int objID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_UpdateMarkupEventHandler([In()] int mkpID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+ [ComVisible(false)]
+ public delegate void _IXViewEvents_UpdatePartElementEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string InstanceGuid, [In()] int elementId);
+ 
  [ComVisible(false)]
  public delegate void _IXViewEvents_UpdatePMIEventHandler([In()] int id);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_UpdateAnnotationPlaneEventHandler([In()] int id);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_RClickOnAnnotationPlaneEventHandler([In()] int id);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_RClickOnAnnotationEventHandler([In()] int id);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_ActiveFrameChangedEventHandler([In()] int frameID, [In()] int oldFrameID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_FrameAddedToSceneEventHandler([In()] int frameID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_FrameRemovedFromSceneEventHandler([In()] int objID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_ReferenceFrameChangedEventHandler([In()] int frameID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+ [ComVisible(false)]
+ public delegate void _IXViewEvents_PartTransformedEventHandler([In()] int partID, [In()] [MarshalAs(UnmanagedType.BStr)] string movement, [In()] float value);
+ 
  [ComVisible(false)]
  public delegate void _IXViewEvents_UpdateTreeViewsEventHandler();
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_ViewCameraChangedEventHandler([In()] int viewID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_ViewGeoStateChangedEventHandler([In()] int viewID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_ViewXSectionChangedEventHandler([In()] int viewID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_ViewCameraAddedEventHandler([In()] int viewID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_ViewGeoStateAddedEventHandler([In()] int viewID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_ViewXSectionAddedEventHandler([In()] int viewID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_ViewCameraRemovedEventHandler([In()] int viewID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_ViewGeoStateRemovedEventHandler([In()] int viewID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
  [ComVisible(false)]
  public delegate void _IXViewEvents_ViewXSectionRemovedEventHandler([In()] int viewID);
  
- [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+ [ComVisible(false)]
+ public delegate void _IXViewEvents_SFNodeRemovedEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string InstanceGuid, [In()] int elementId);
+ 
  [ComVisible(false)]
  public delegate void _IXViewEvents_ViewRemovedEventHandler([In()] int viewID);
+ 
+ [ComVisible(false)]
+ public delegate void _IXViewEvents_HilightedPartEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string InstanceGuid, [In()] int elementId, [In()] bool flag);
 
  /// <summary>
  /// Windows FILETIME split into two 32-bit halves; the full 64-bit value is ((ulong)dwHighDateTime

@@ -1062,5 +1062,454 @@ namespace Pellenix.XView3D {
     
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
     public virtual extern void ReleaseAllData();
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_Pick(_IXViewEvents_PickEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Pick(_IXViewEvents_PickEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ViewportActiveChanged(_IXViewEvents_ViewportActiveChangedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ViewportActiveChanged(_IXViewEvents_ViewportActiveChangedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_UserDefinedCmd(_IXViewEvents_UserDefinedCmdEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_UserDefinedCmd(_IXViewEvents_UserDefinedCmdEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ImportModelCompleted(_IXViewEvents_ImportModelCompletedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ImportModelCompleted(_IXViewEvents_ImportModelCompletedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ControlInitialized(_IXViewEvents_ControlInitializedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ControlInitialized(_IXViewEvents_ControlInitializedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_MarkupComplete(_IXViewEvents_MarkupCompleteEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_MarkupComplete(_IXViewEvents_MarkupCompleteEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_MarkupDelete(_IXViewEvents_MarkupDeleteEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_MarkupDelete(_IXViewEvents_MarkupDeleteEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_MouseAction(_IXViewEvents_MouseActionEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_MouseAction(_IXViewEvents_MouseActionEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ControlUnload(_IXViewEvents_ControlUnloadEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ControlUnload(_IXViewEvents_ControlUnloadEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_Error(_IXViewEvents_ErrorEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Error(_IXViewEvents_ErrorEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_Message(_IXViewEvents_MessageEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Message(_IXViewEvents_MessageEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_BeforeNavigate(_IXViewEvents_BeforeNavigateEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_BeforeNavigate(_IXViewEvents_BeforeNavigateEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_NavigateComplete(_IXViewEvents_NavigateCompleteEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_NavigateComplete(_IXViewEvents_NavigateCompleteEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_RClickOnPart(_IXViewEvents_RClickOnPartEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_RClickOnPart(_IXViewEvents_RClickOnPartEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_RClickOnMarkup(_IXViewEvents_RClickOnMarkupEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_RClickOnMarkup(_IXViewEvents_RClickOnMarkupEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_RClick(_IXViewEvents_RClickEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_RClick(_IXViewEvents_RClickEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_RClickOnReferenceFrame(_IXViewEvents_RClickOnReferenceFrameEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_RClickOnReferenceFrame(_IXViewEvents_RClickOnReferenceFrameEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ActiveFrameChanged(_IXViewEvents_ActiveFrameChangedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ActiveFrameChanged(_IXViewEvents_ActiveFrameChangedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_FrameRemovedFromScene(_IXViewEvents_FrameRemovedFromSceneEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_FrameRemovedFromScene(_IXViewEvents_FrameRemovedFromSceneEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_UpdatePart(_IXViewEvents_UpdatePartEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_UpdatePart(_IXViewEvents_UpdatePartEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_UpdateMarkup(_IXViewEvents_UpdateMarkupEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_UpdateMarkup(_IXViewEvents_UpdateMarkupEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_RClickOnXSection(_IXViewEvents_RClickOnXSectionEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_RClickOnXSection(_IXViewEvents_RClickOnXSectionEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_RClickOnRuler(_IXViewEvents_RClickOnRulerEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_RClickOnRuler(_IXViewEvents_RClickOnRulerEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_RClickOnPartElement(_IXViewEvents_RClickOnPartElementEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_RClickOnPartElement(_IXViewEvents_RClickOnPartElementEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_UpdatePartElement(_IXViewEvents_UpdatePartElementEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_UpdatePartElement(_IXViewEvents_UpdatePartElementEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_UpdatePMI(_IXViewEvents_UpdatePMIEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_UpdatePMI(_IXViewEvents_UpdatePMIEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_UpdateAnnotationPlane(_IXViewEvents_UpdateAnnotationPlaneEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_UpdateAnnotationPlane(_IXViewEvents_UpdateAnnotationPlaneEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_RClickOnAnnotationPlane(_IXViewEvents_RClickOnAnnotationPlaneEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_RClickOnAnnotationPlane(_IXViewEvents_RClickOnAnnotationPlaneEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_RClickOnAnnotation(_IXViewEvents_RClickOnAnnotationEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_RClickOnAnnotation(_IXViewEvents_RClickOnAnnotationEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_FrameAddedToScene(_IXViewEvents_FrameAddedToSceneEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_FrameAddedToScene(_IXViewEvents_FrameAddedToSceneEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ReferenceFrameChanged(_IXViewEvents_ReferenceFrameChangedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ReferenceFrameChanged(_IXViewEvents_ReferenceFrameChangedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_PartTransformed(_IXViewEvents_PartTransformedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_PartTransformed(_IXViewEvents_PartTransformedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ViewCameraChanged(_IXViewEvents_ViewCameraChangedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ViewCameraChanged(_IXViewEvents_ViewCameraChangedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ViewGeoStateChanged(_IXViewEvents_ViewGeoStateChangedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ViewGeoStateChanged(_IXViewEvents_ViewGeoStateChangedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ViewXSectionChanged(_IXViewEvents_ViewXSectionChangedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ViewXSectionChanged(_IXViewEvents_ViewXSectionChangedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ViewCameraAdded(_IXViewEvents_ViewCameraAddedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ViewCameraAdded(_IXViewEvents_ViewCameraAddedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ViewGeoStateAdded(_IXViewEvents_ViewGeoStateAddedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ViewGeoStateAdded(_IXViewEvents_ViewGeoStateAddedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ViewXSectionAdded(_IXViewEvents_ViewXSectionAddedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ViewXSectionAdded(_IXViewEvents_ViewXSectionAddedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ViewCameraRemoved(_IXViewEvents_ViewCameraRemovedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ViewCameraRemoved(_IXViewEvents_ViewCameraRemovedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ViewGeoStateRemoved(_IXViewEvents_ViewGeoStateRemovedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ViewGeoStateRemoved(_IXViewEvents_ViewGeoStateRemovedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ViewXSectionRemoved(_IXViewEvents_ViewXSectionRemovedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ViewXSectionRemoved(_IXViewEvents_ViewXSectionRemovedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_SFNodeRemoved(_IXViewEvents_SFNodeRemovedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_SFNodeRemoved(_IXViewEvents_SFNodeRemovedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_ViewRemoved(_IXViewEvents_ViewRemovedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_ViewRemoved(_IXViewEvents_ViewRemovedEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_HilightedPart(_IXViewEvents_HilightedPartEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_HilightedPart(_IXViewEvents_HilightedPartEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_UpdateTreeViews(_IXViewEvents_UpdateTreeViewsEventHandler value);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_UpdateTreeViews(_IXViewEvents_UpdateTreeViewsEventHandler value);
+  }
+  
+  /// <summary>
+  /// Private vtable interface of the viewer: XViewClass's members that carry no DispId and are not
+  /// IXView's, in the class's order.
+  /// </summary>
+  // The sources give no IID for this interface.
+  [ComImportAttribute()]
+  [GuidAttribute("83F10231-A527-4F4C-8A5F-8E5D8789EC73")]
+  [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]
+  public interface ISF_XViewPrivate {
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void JumpBrowserOn([In()] [MarshalAs(UnmanagedType.BStr)] string Name, [In()] [MarshalAs(UnmanagedType.Struct)] ref object flags);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void DeactivateSkin([In()] int res);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void GoInEditing([In()] bool captFlag);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    double GetUnitMultiplier();
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void CaptureUserEvents([In()] [MarshalAs(UnmanagedType.IUnknown)] object destInt);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void CaptureSFEvents([In()] [MarshalAs(UnmanagedType.IUnknown)] object destInt);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void CaptureSpecialEvents([In()] bool captFlag);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void GetScreenCoordinates([In()] int x, [In()] int y, out int sx, out int sy);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    [return: ComAliasName("Pellenix.XView3D.wireHWND")]
+    IntPtr GetWinHandle();
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void Redraw();
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void MarkupComplete([In()] [MarshalAs(UnmanagedType.IUnknown)] object markup);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void MarkupDelete([In()] [MarshalAs(UnmanagedType.IUnknown)] object markup);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void SetRootPath([In()] [MarshalAs(UnmanagedType.BStr)] string rootPath);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void SaveBackground([In()] int option);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void SaveBackRegion([In()] int x, [In()] int y, [In()] int w, [In()] int h, [In()] int option);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void SaveBackVport([In()] int option);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void GetFontProperties([MarshalAs(UnmanagedType.BStr)] out string face, out int size, out bool bold, out bool italic);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void GetMkColors(out double r0, out double g0, out double b0, out double r1, out double g1, out double b1, out double r2, out double g2, out double b2);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void Initialize();
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    int ImportByImporter([In()] [MarshalAs(UnmanagedType.BStr)] string fileName, [In()] [MarshalAs(UnmanagedType.IUnknown)] object importer);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    int ImportAssemblyByImporter([In()] [MarshalAs(UnmanagedType.BStr)] string fileName, [In()] [MarshalAs(UnmanagedType.IUnknown)] object SFnode, [In()] [MarshalAs(UnmanagedType.IUnknown)] object importer);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void SetPrintOptions([In()] [MarshalAs(UnmanagedType.BStr)] string printOption);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void GetAlternateRenderingContext(out IntPtr pGLWorld);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void InvalidateSceneExtents();
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void StopMarkupEditing();
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void AbortMarkupEditing();
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void GeneratePickingOn([In()] int x, [In()] int y);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void UpdateRelativeMarkups();
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void SaveBinaries([In()] [MarshalAs(UnmanagedType.BStr)] string dstLocation, out bool res);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void SaveXML([In()] [MarshalAs(UnmanagedType.BStr)] string dstXMLFile, out bool res);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void SaveBasicSettings();
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void ReloadBasicSettings();
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.IUnknown)]
+    object get_Markups();
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.IUnknown)]
+    object get_InnerSG();
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void CloseLoading([In()] [MarshalAs(UnmanagedType.BStr)] string fileName);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void SetPrintHeader([In()] [MarshalAs(UnmanagedType.BStr)] string headerString);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void SetPrintFooter([In()] [MarshalAs(UnmanagedType.BStr)] string footerString);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void SetOpenMode([In()] int type);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void MarkupUpdated([In()] int mkpID);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void GetViewMatrix([In()] int viewID, [In()] [MarshalAs(UnmanagedType.BStr)] string type, [In()] ref float pMatrix);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void PMIUpdated([In()] int id);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void AnnotationPlaneUpdated([In()] int id);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    bool SceneSaveStatus([In()] int StatusId, [In()] [MarshalAs(UnmanagedType.BStr)] string fileName);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    int SceneLoadStatus([In()] [MarshalAs(UnmanagedType.BStr)] string fileName);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    int SceneCaptureStatus();
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    bool SceneApplyStatus([In()] int StatusId);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    bool SceneApplyInterpolatedStatus([In()] int initialStatus, [In()] int finalStatus, [In()] float t);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void InitializePMIData();
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    bool SceneExportSTL([In()] [MarshalAs(UnmanagedType.BStr)] string fileName);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void set_InnerSG([In()] [MarshalAs(UnmanagedType.IUnknown)] object outVal);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void ChangeVBOOptimizationStatus([In()] bool flag);
+    
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    void ReleaseAllData();
+  }
+  
+  /// <summary>
+  /// Coclass interface of the viewer: its default interface IXView and its events.
+  /// </summary>
+  [ComImportAttribute()]
+  [GuidAttribute("C95D2230-4790-11D3-B4CA-005004B35102")]
+  [CoClassAttribute(typeof(XViewClass))]
+  public interface XView : IXView, _IXViewEvents_Event {
   }
 }

@@ -305,4 +305,44 @@ namespace Pellenix.XView3D
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern public virtual void set([In] double x, [In] double y, [In] double z);
 	}
+	
+	// Coclass interface : Pellenix.XView3D.SFXViewPrintOptions
+	[ComImport]
+	[Guid("D6D11A48-3D27-4BC6-B40F-E7500BD96042")]
+	[CoClass(typeof(SFXViewPrintOptionsClass))]
+	public interface SFXViewPrintOptions : ISFXViewPrintOptions
+	{
+	}
+	
+	// Coclass interface : Pellenix.XView3D.SF_FreeEdge
+	[ComImport]
+	[Guid("A7D85AE4-BEA3-4D99-B7C3-3CCE508E5DDC")]
+	[CoClass(typeof(SF_FreeEdgeClass))]
+	public interface SF_FreeEdge : ISF_FreeEdge
+	{
+	}
+	
+	// Coclass interface : Pellenix.XView3D.SF_Point
+	[ComImport]
+	[Guid("D17F85F5-5AAE-4002-8770-D90DA916936F")]
+	[CoClass(typeof(SF_PointClass))]
+	public interface SF_Point : ISF_Point
+	{
+	}
+	
+	// Coclass interface : Pellenix.XView3D.SF_ReferenceFrame
+	[ComImport]
+	[Guid("4BFD897A-D70B-47F9-B9CF-85C51ADA5729")]
+	[CoClass(typeof(SF_ReferenceFrameClass))]
+	public interface SF_ReferenceFrame : ISF_ReferenceFrame
+	{
+	}
+	
+	// Coclass interface : Pellenix.XView3D.SF_Vector
+	[ComImport]
+	[Guid("B2238B77-4B3D-407E-BB79-0840EA56092B")]
+	[CoClass(typeof(SF_VectorClass))]
+	public interface SF_Vector : ISF_Vector
+	{
+	}
 }

@@ -57,6 +57,17 @@ namespace Pellenix.XView3D
     }
 
     /// <summary>
+    /// The OLE structured storage that IXView passes through. No member is called here, so none is
+    /// declared.
+    /// </summary>
+    [ComImport]
+    [Guid("0000000B-0000-0000-C000-000000000046")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IStorage
+    {
+    }
+
+    /// <summary>
     /// This interface is dispatchable but has no InterfaceType attribute, so it defaults to a dual
     /// interface. Its early-bound calls still depend on declaration order, so keep the Get/Set
     /// pairs in their current sequence.

@@ -2652,9 +2652,8 @@ namespace Pellenix.XView3D {
         }
         
         public void Dispose() {
-            this.Finalize();
-            // SuppressFinalize takes this object off the finalization queue, so the collector does
-            // not run the finalizer again after Dispose has called it directly.
+            // SuppressFinalize takes this object off the finalization queue. Dispose neither
+            // unadvises sinks nor releases the connection point; the last remove does that.
             System.GC.SuppressFinalize(this);
         }
     }

@@ -337,4 +337,14 @@ namespace Pellenix.XView3D
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void init2([In] IntPtr xv, [In][MarshalAs(UnmanagedType.BStr)] string NodeGuid, [In] int basicElemenID);
     }
+
+    /// <summary>
+    /// Coclass interface of a part tree node: its default interface ISF_Node.
+    /// </summary>
+    [ComImport]
+    [Guid("44E6CD9A-C0D1-40E2-B016-59D288D0598F")]
+    [CoClass(typeof(sf_nodeClass))]
+    public interface sf_node : ISF_Node
+    {
+    }
 }
