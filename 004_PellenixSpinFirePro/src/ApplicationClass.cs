@@ -121,6 +121,230 @@ namespace Pellenix.SpinFirePro
             [MarshalAs(UnmanagedType.BStr), In] string fileName,
             [MarshalAs(UnmanagedType.BStr), In] string fileType,
             [In] SFOpenFlags nOpenFlags);
+
+        public virtual extern SFCommandBars CommandBars
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        public virtual extern ISFReaderDocument ActiveDocument
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_CommandBarBeforeUpdate(_ISFApplicationEvents_CommandBarBeforeUpdateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_CommandBarBeforeUpdate(_ISFApplicationEvents_CommandBarBeforeUpdateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_CommandBarBeforeExecute(_ISFApplicationEvents_CommandBarBeforeExecuteEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_CommandBarBeforeExecute(_ISFApplicationEvents_CommandBarBeforeExecuteEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_CommandBarUpdate(_ISFApplicationEvents_CommandBarUpdateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_CommandBarUpdate(_ISFApplicationEvents_CommandBarUpdateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_CommandBarExecute(_ISFApplicationEvents_CommandBarExecuteEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_CommandBarExecute(_ISFApplicationEvents_CommandBarExecuteEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Quit(_ISFApplicationEvents_QuitEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Quit(_ISFApplicationEvents_QuitEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WindowActivate(_ISFApplicationEvents_WindowActivateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WindowActivate(_ISFApplicationEvents_WindowActivateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ItemActivate(_ISFApplicationEvents_ItemActivateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ItemActivate(_ISFApplicationEvents_ItemActivateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ItemSelect(_ISFApplicationEvents_ItemSelectEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ItemSelect(_ISFApplicationEvents_ItemSelectEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ItemPick(_ISFApplicationEvents_ItemPickEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ItemPick(_ISFApplicationEvents_ItemPickEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ItemChange(_ISFApplicationEvents_ItemChangeEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ItemChange(_ISFApplicationEvents_ItemChangeEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ItemDelete(_ISFApplicationEvents_ItemDeleteEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ItemDelete(_ISFApplicationEvents_ItemDeleteEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ItemAdd(_ISFApplicationEvents_ItemAddEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ItemAdd(_ISFApplicationEvents_ItemAddEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_RClickAction(_ISFApplicationEvents_RClickActionEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_RClickAction(_ISFApplicationEvents_RClickActionEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseAction(_ISFApplicationEvents_MouseActionEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseAction(_ISFApplicationEvents_MouseActionEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MarkupComplete(_ISFApplicationEvents_MarkupCompleteEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MarkupComplete(_ISFApplicationEvents_MarkupCompleteEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DocumentNavigate(_ISFApplicationEvents_DocumentNavigateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DocumentNavigate(_ISFApplicationEvents_DocumentNavigateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DocumentBeforeNavigate(_ISFApplicationEvents_DocumentBeforeNavigateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DocumentBeforeNavigate(_ISFApplicationEvents_DocumentBeforeNavigateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DocumentNew(_ISFApplicationEvents_DocumentNewEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DocumentNew(_ISFApplicationEvents_DocumentNewEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DocumentLoaded(_ISFApplicationEvents_DocumentLoadedEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DocumentLoaded(_ISFApplicationEvents_DocumentLoadedEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DocumentWriteProgress(_ISFApplicationEvents_DocumentWriteProgressEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DocumentWriteProgress(_ISFApplicationEvents_DocumentWriteProgressEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DocumentReadProgress(_ISFApplicationEvents_DocumentReadProgressEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DocumentReadProgress(_ISFApplicationEvents_DocumentReadProgressEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DocumentReorder(_ISFApplicationEvents_DocumentReorderEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DocumentReorder(_ISFApplicationEvents_DocumentReorderEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DocumentRename(_ISFApplicationEvents_DocumentRenameEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DocumentRename(_ISFApplicationEvents_DocumentRenameEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DocumentDeactivate(_ISFApplicationEvents_DocumentDeactivateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DocumentDeactivate(_ISFApplicationEvents_DocumentDeactivateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DocumentActivate(_ISFApplicationEvents_DocumentActivateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DocumentActivate(_ISFApplicationEvents_DocumentActivateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DocumentRemove(_ISFApplicationEvents_DocumentRemoveEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DocumentRemove(_ISFApplicationEvents_DocumentRemoveEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DocumentAdd(_ISFApplicationEvents_DocumentAddEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DocumentAdd(_ISFApplicationEvents_DocumentAddEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WorkspaceImport(_ISFApplicationEvents_WorkspaceImportEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WorkspaceImport(_ISFApplicationEvents_WorkspaceImportEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WorkspaceSave(_ISFApplicationEvents_WorkspaceSaveEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WorkspaceSave(_ISFApplicationEvents_WorkspaceSaveEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WorkspaceBeforeSave(_ISFApplicationEvents_WorkspaceBeforeSaveEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WorkspaceBeforeSave(_ISFApplicationEvents_WorkspaceBeforeSaveEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WorkspaceClose(_ISFApplicationEvents_WorkspaceCloseEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WorkspaceClose(_ISFApplicationEvents_WorkspaceCloseEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WorkspaceBeforeClose(_ISFApplicationEvents_WorkspaceBeforeCloseEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WorkspaceBeforeClose(_ISFApplicationEvents_WorkspaceBeforeCloseEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_WorkspaceOpen(_ISFApplicationEvents_WorkspaceOpenEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_WorkspaceOpen(_ISFApplicationEvents_WorkspaceOpenEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ComponentActivate(_ISFApplicationEvents_ComponentActivateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ComponentActivate(_ISFApplicationEvents_ComponentActivateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ComponentBeforeActivate(_ISFApplicationEvents_ComponentBeforeActivateEventHandler h);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ComponentBeforeActivate(_ISFApplicationEvents_ComponentBeforeActivateEventHandler h);
     }
 }
 

@@ -30,6 +30,8 @@ namespace Pellenix.SpinFirePro {
         [DispId(102)]
         [return: MarshalAs(UnmanagedType.Interface)]
         SFCommandBar Add([In, MarshalAs(UnmanagedType.BStr)] string Name);
+
+        SFCommandBar this[[In] int Index] { [return: MarshalAs(UnmanagedType.Interface)] get; }
         #endregion
     }
 }

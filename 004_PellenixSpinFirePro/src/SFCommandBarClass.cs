@@ -22,5 +22,12 @@ namespace Pellenix.SpinFirePro
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern ISFCommandBarControl FindControl([In(), Optional()] [MarshalAs(UnmanagedType.Struct)] object Type, [In(), Optional()] [MarshalAs(UnmanagedType.Struct)] object ID, [In(), Optional()] [MarshalAs(UnmanagedType.Struct)] object Visible, [In(), Optional()] [MarshalAs(UnmanagedType.Struct)] object Recursive);
+
+        public virtual extern SFCommandBarControls Controls
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 }

@@ -200,5 +200,12 @@ namespace Pellenix.SpinFirePro
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void ISFCommandBarControl.SetFocus();
+        
+        public virtual extern SFCommandBar CommandBar
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 }

@@ -38,5 +38,12 @@ namespace Pellenix.SpinFirePro
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern SFCommandBar Add([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
+        
+        public virtual extern SFCommandBar this[[In()] int Index]
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 }

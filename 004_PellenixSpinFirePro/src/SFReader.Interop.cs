@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace Pellenix.SpinFirePro
 {
@@ -207,6 +208,18 @@ namespace Pellenix.SpinFirePro
 
 		[DispId(113)]
 		bool OpenFileFromStorage([In][MarshalAs(UnmanagedType.Interface)] IStorage storage);
+
+		[DispId(115)]
+		void PutOfficeApplication([In, MarshalAs(UnmanagedType.IDispatch)] object pApp);
+
+		[DispId(116)]
+		void OpenEmbedded([In, MarshalAs(UnmanagedType.IUnknown)] object pEmbeddedObj, [In, MarshalAs(UnmanagedType.Interface)] IOleClientSite pIOleClientSite, [In] ref tagRECT prcPosRect);
+
+		/// <summary>
+		/// The title comes back through an out BSTR rather than a return value.
+		/// </summary>
+		[DispId(117)]
+		void GetApplicationTitle([MarshalAs(UnmanagedType.BStr)] out string pValString);
 	}
 
 	/// <summary>
@@ -286,6 +299,7 @@ namespace Pellenix.SpinFirePro
 		/// As DispId 0, this indexer is the collection's default member, so late-bound callers can
 		/// index the collection directly.
 		/// </summary>
+		[IndexerName("item")]
 		[DispId(0)]
 		ISFReaderDocument this[[In] int Index] {
 			[DispId(0)]
@@ -304,10 +318,10 @@ namespace Pellenix.SpinFirePro
 		ISFReaderDocument New([In] DocumentType docType);
 
 		[DispId(101)]
-		bool Remove([In] int Index, [In] int flags);
+		bool Remove([In] int Index, [In] int flags = 31523681);
 
 		[DispId(102)]
-		bool Move([In] int Index, int before);
+		bool Move([In] int Index, [In] int before);
 	}
 
 	[ComImport]
@@ -356,24 +370,30 @@ namespace Pellenix.SpinFirePro
 		}
 
 		[DispId(100)]
-		bool Open([In][MarshalAs(UnmanagedType.BStr)] string Path, [In] int flags);
+		bool Open([In][MarshalAs(UnmanagedType.BStr)] string Path, [In] int flags = 31522874);
 
 		[DispId(101)]
-		bool Save([In] int flags);
+		bool Save([In] int flags = 31522910);
 
 		[DispId(102)]
-		bool SaveAs([In][MarshalAs(UnmanagedType.BStr)] string Path, [In] int flags);
+		bool SaveAs([In][MarshalAs(UnmanagedType.BStr)] string Path, [In] int flags = 31522953);
 
 		[DispId(103)]
 		bool MailTo([In][MarshalAs(UnmanagedType.BStr)] string recipients);
 
 		[DispId(104)]
-		bool SaveActiveDocumentAs([In][MarshalAs(UnmanagedType.BStr)] string Path, [In] int flags);
+		bool SaveActiveDocumentAs([In][MarshalAs(UnmanagedType.BStr)] string Path, [In] int flags = 31523039);
 
 		[DispId(105)]
-		bool ImportToActiveDocument([In][MarshalAs(UnmanagedType.BStr)] string Path, [In] int flags);
+		bool ImportToActiveDocument([In][MarshalAs(UnmanagedType.BStr)] string Path, [In] int flags = 31523098);
 
 		[DispId(106)]
 		bool Export([In][MarshalAs(UnmanagedType.BStr)] string exporterName, [In][MarshalAs(UnmanagedType.BStr)] string targetFilename);
+
+		/// <summary>
+		/// DispId 107 is the last method; new members must not reuse IDs 100 to 107.
+		/// </summary>
+		[DispId(107)]
+		bool IsObjectModified();
 	}
 }
