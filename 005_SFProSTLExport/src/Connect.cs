@@ -111,6 +111,15 @@ namespace SFProSTLExport
 		}
 
 		/// <summary>
+		///      Hook the application events that run and enable our menu.
+		/// </summary>
+		private void HookEvents()
+		{
+			spinfireApp.add_CommandBarExecute(new _ISFApplicationEvents_CommandBarExecuteEventHandler(spinfireApp_CommandBarExecute));
+			spinfireApp.add_CommandBarBeforeUpdate(new _ISFApplicationEvents_CommandBarBeforeUpdateEventHandler(spinfireApp_CommandBarBeforeUpdate));
+		}
+
+		/// <summary>
 		///      Create our V10 menu. 
 		/// </summary>
 		private void CreateMenu()
@@ -124,11 +133,11 @@ namespace SFProSTLExport
 			SFCommandBar fileBar = spinfireApp.CommandBars[1]; // main menu
 
 			// get the EXPORT sub popup
-			ISFCommandBarPopup pop = (ISFCommandBarPopup)fileBar.FindControl(2, CMDID.EV_FILE_EXPORT, true, true);
+			ISFCommandBarPopup pop = (ISFCommandBarPopup)fileBar.FindControl(2, CMDID.CMDID_FILE_EXPORT_MENU, true, true);
 
 			// create our new button
 			// FYI you could use SFCommandBarButton here, but you would loose IntelliSense 
-			ISFCommandBarButton button = (ISFCommandBarButton)pop.CommandBar.Controls.Add((int)MSOControlType.MsoControlButton, menuSTLID, "STL...", -1);
+			ISFCommandBarButton button = (ISFCommandBarButton)pop.CommandBar.Controls.Add((int)SFControlType.sfControlTypeButton, menuSTLID, "STL...", -1);
 			
 			// put a line before our button, to separate it from other export formats
 			button.BeginGroup = true;
