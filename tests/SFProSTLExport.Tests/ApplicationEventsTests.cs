@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Pellenix.SpinFirePro;
+using ViewerHost;
 using Xunit;
 
 namespace SFProSTLExport.Tests
@@ -9,16 +10,15 @@ namespace SFProSTLExport.Tests
         [Fact]
         public void EachCallReachesOnlyItsOwnHandlerAndRefArgumentsComeBack()
         {
-            var application = new ConnectionPoints();
+            var application = new ConnectionPoint(typeof(_ISFApplicationEvents));
             var events = application.Provider<_ISFApplicationEvents_Event>();
             var executed = new List<int>();
             var updated = new List<int>();
             events.add_CommandBarExecute(id => executed.Add(id));
             events.add_CommandBarBeforeUpdate((int id, ref bool enabled, ref bool handled) => { updated.Add(id); enabled = id == 5; handled = true; });
 
-            Assert.Equal(typeof(_ISFApplicationEvents).GUID, application.Asked);
             var states = new List<(bool, bool)>();
-            foreach (var sink in application.All<_ISFApplicationEvents>())
+            foreach (var sink in application.Sinks<_ISFApplicationEvents>())
             {
                 sink.CommandBarExecute(3);
                 bool enabled = false, handled = false;
