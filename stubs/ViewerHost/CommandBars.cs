@@ -105,8 +105,6 @@ namespace ViewerHost
                 controls.Add(control);
             return control;
         }
-
-        internal int IndexOf(ISFCommandBarControl control) => controls.IndexOf(control) + 1;
     }
 
     public abstract class CommandBarControl : ISFCommandBarControl
@@ -133,7 +131,7 @@ namespace ViewerHost
         public bool DefaultItem { get; set; }
         public int ID { get; }
         public int IconId => throw new NotSupportedException();
-        public int Index => ((CommandBarControls)parent.Controls).IndexOf(this);
+        public int Index => throw new NotSupportedException();
         public SFCommandBar Parent => parent;
         public string Tag { get; set; }
         public string TooltipText { get; set; }

@@ -41,11 +41,7 @@ namespace ViewerHost
 
         public bool GetThumbnail(string thumbnailFile) => throw new NotSupportedException();
 
-        public bool Rename(string Name)
-        {
-            this.Name = Name;
-            return true;
-        }
+        public bool Rename(string Name) => throw new NotSupportedException();
     }
 
     /// <summary>The 3D viewer of a document: holds the OBJ's vertices and faces.</summary>
