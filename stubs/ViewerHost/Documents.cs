@@ -79,11 +79,14 @@ namespace ViewerHost
 
         /// <summary>
         /// Writes the scene as ASCII STL: one facet per triangle, a polygon fanned from its first
-        /// vertex, each with the normal of its plane.
+        /// vertex, each with the normal of its plane. False when the file cannot be created.
         /// </summary>
         public override bool SceneExportSTL(string fileName)
         {
-            using (var stl = new StreamWriter(fileName))
+            StreamWriter file;
+            try { file = new StreamWriter(fileName); }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException) { return false; }
+            using (var stl = file)
             {
                 var name = Path.GetFileNameWithoutExtension(fileName);
                 stl.WriteLine("solid " + name);
