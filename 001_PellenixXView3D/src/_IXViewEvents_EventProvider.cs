@@ -86,7 +86,7 @@ namespace Pellenix.XView3D {
             try {
                 // count is read before any removal and never updated. The loop breaks right after
                 // a RemoveAt, so the stale value is never used to index the list.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -158,7 +158,7 @@ namespace Pellenix.XView3D {
         public void remove_HilightedPart(_IXViewEvents_HilightedPartEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -218,7 +218,7 @@ namespace Pellenix.XView3D {
         public void remove_ViewRemoved(_IXViewEvents_ViewRemovedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -277,7 +277,7 @@ namespace Pellenix.XView3D {
         public void remove_SFNodeRemoved(_IXViewEvents_SFNodeRemovedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -337,7 +337,7 @@ namespace Pellenix.XView3D {
         public void remove_ViewXSectionRemoved(_IXViewEvents_ViewXSectionRemovedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -395,7 +395,7 @@ namespace Pellenix.XView3D {
         public void remove_ViewGeoStateRemoved(_IXViewEvents_ViewGeoStateRemovedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -452,7 +452,7 @@ namespace Pellenix.XView3D {
         public void remove_ViewCameraRemoved(_IXViewEvents_ViewCameraRemovedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -509,7 +509,7 @@ namespace Pellenix.XView3D {
         public void remove_ViewXSectionAdded(_IXViewEvents_ViewXSectionAddedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -567,7 +567,7 @@ namespace Pellenix.XView3D {
         public void remove_ViewGeoStateAdded(_IXViewEvents_ViewGeoStateAddedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -625,7 +625,7 @@ namespace Pellenix.XView3D {
         public void remove_ViewCameraAdded(_IXViewEvents_ViewCameraAddedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -683,7 +683,7 @@ namespace Pellenix.XView3D {
         public void remove_ViewXSectionChanged(_IXViewEvents_ViewXSectionChangedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -741,7 +741,7 @@ namespace Pellenix.XView3D {
         public void remove_ViewGeoStateChanged(_IXViewEvents_ViewGeoStateChangedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -798,7 +798,7 @@ namespace Pellenix.XView3D {
         public void remove_ViewCameraChanged(_IXViewEvents_ViewCameraChangedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -856,7 +856,7 @@ namespace Pellenix.XView3D {
         public void remove_PartTransformed(_IXViewEvents_PartTransformedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -913,7 +913,7 @@ namespace Pellenix.XView3D {
         public void remove_ReferenceFrameChanged(_IXViewEvents_ReferenceFrameChangedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -969,7 +969,7 @@ namespace Pellenix.XView3D {
         public void remove_FrameAddedToScene(_IXViewEvents_FrameAddedToSceneEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1027,7 +1027,7 @@ namespace Pellenix.XView3D {
         public void remove_RClickOnAnnotation(_IXViewEvents_RClickOnAnnotationEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1083,7 +1083,7 @@ namespace Pellenix.XView3D {
         public void remove_RClickOnAnnotationPlane(_IXViewEvents_RClickOnAnnotationPlaneEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1140,7 +1140,7 @@ namespace Pellenix.XView3D {
         public void remove_UpdateAnnotationPlane(_IXViewEvents_UpdateAnnotationPlaneEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1197,7 +1197,7 @@ namespace Pellenix.XView3D {
         public void remove_UpdatePMI(_IXViewEvents_UpdatePMIEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1253,7 +1253,7 @@ namespace Pellenix.XView3D {
         public void remove_UpdatePartElement(_IXViewEvents_UpdatePartElementEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1309,7 +1309,7 @@ namespace Pellenix.XView3D {
         public void remove_RClickOnPartElement(_IXViewEvents_RClickOnPartElementEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1366,7 +1366,7 @@ namespace Pellenix.XView3D {
         public void remove_RClickOnRuler(_IXViewEvents_RClickOnRulerEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1422,7 +1422,7 @@ namespace Pellenix.XView3D {
         public void remove_RClickOnXSection(_IXViewEvents_RClickOnXSectionEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1478,7 +1478,7 @@ namespace Pellenix.XView3D {
         public void remove_UpdateMarkup(_IXViewEvents_UpdateMarkupEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1534,7 +1534,7 @@ namespace Pellenix.XView3D {
         public void remove_UpdatePart(_IXViewEvents_UpdatePartEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1592,7 +1592,7 @@ namespace Pellenix.XView3D {
         public void remove_FrameRemovedFromScene(_IXViewEvents_FrameRemovedFromSceneEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1649,7 +1649,7 @@ namespace Pellenix.XView3D {
         public void remove_ActiveFrameChanged(_IXViewEvents_ActiveFrameChangedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1706,7 +1706,7 @@ namespace Pellenix.XView3D {
         public void remove_RClickOnReferenceFrame(_IXViewEvents_RClickOnReferenceFrameEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1763,7 +1763,7 @@ namespace Pellenix.XView3D {
         public void remove_RClick(_IXViewEvents_RClickEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1820,7 +1820,7 @@ namespace Pellenix.XView3D {
         public void remove_RClickOnMarkup(_IXViewEvents_RClickOnMarkupEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1877,7 +1877,7 @@ namespace Pellenix.XView3D {
         public void remove_RClickOnPart(_IXViewEvents_RClickOnPartEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1933,7 +1933,7 @@ namespace Pellenix.XView3D {
         public void remove_NavigateComplete(_IXViewEvents_NavigateCompleteEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -1989,7 +1989,7 @@ namespace Pellenix.XView3D {
         public void remove_BeforeNavigate(_IXViewEvents_BeforeNavigateEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -2045,7 +2045,7 @@ namespace Pellenix.XView3D {
         public void remove_Message(_IXViewEvents_MessageEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -2101,7 +2101,7 @@ namespace Pellenix.XView3D {
         public void remove_Error(_IXViewEvents_ErrorEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -2158,7 +2158,7 @@ namespace Pellenix.XView3D {
         public void remove_ControlUnload(_IXViewEvents_ControlUnloadEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -2214,7 +2214,7 @@ namespace Pellenix.XView3D {
         public void remove_MouseAction(_IXViewEvents_MouseActionEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -2270,7 +2270,7 @@ namespace Pellenix.XView3D {
         public void remove_MarkupDelete(_IXViewEvents_MarkupDeleteEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -2327,7 +2327,7 @@ namespace Pellenix.XView3D {
         public void remove_MarkupComplete(_IXViewEvents_MarkupCompleteEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -2384,7 +2384,7 @@ namespace Pellenix.XView3D {
         public void remove_ControlInitialized(_IXViewEvents_ControlInitializedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -2440,7 +2440,7 @@ namespace Pellenix.XView3D {
         public void remove_ImportModelCompleted(_IXViewEvents_ImportModelCompletedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -2496,7 +2496,7 @@ namespace Pellenix.XView3D {
         public void remove_UserDefinedCmd(_IXViewEvents_UserDefinedCmdEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -2554,7 +2554,7 @@ namespace Pellenix.XView3D {
         public void remove_ViewportActiveChanged(_IXViewEvents_ViewportActiveChangedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -2613,7 +2613,7 @@ namespace Pellenix.XView3D {
         public void remove_Pick(_IXViewEvents_PickEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do  {
@@ -2652,8 +2652,23 @@ namespace Pellenix.XView3D {
         }
         
         public void Dispose() {
-            // SuppressFinalize takes this object off the finalization queue. Dispose neither
-            // unadvises sinks nor releases the connection point; the last remove does that.
+            // Every sink still listed is unadvised and the connection point released, as the last
+            // remove does, so no event reaches a disposed provider.
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    foreach (_IXViewEvents_SinkHelper tempSinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+            // SuppressFinalize takes this object off the finalization queue.
             System.GC.SuppressFinalize(this);
         }
     }

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Pellenix.XView3D;
 using ViewerHost;
@@ -14,6 +15,7 @@ namespace SFProSTLExport.Tests
             var events = viewer.Provider<_IXViewEvents_Event>();
             int first = 0, second = 0;
             var firstPick = new _IXViewEvents_PickEventHandler(id => first = id);
+            events.remove_Pick(firstPick);
             events.add_Pick(firstPick);
             events.add_Pick(id => second = id);
 
@@ -30,6 +32,11 @@ namespace SFProSTLExport.Tests
             events.add_BeforeNavigate((string url, ref bool cancel) => cancel = url.EndsWith(".bad"));
             var cancels = viewer.Sinks<_IXViewEvents>().Select(sink => { bool cancel = false; sink.BeforeNavigate("a.bad", ref cancel); return cancel; });
             Assert.Equal(new[] { false, true }, cancels);
+
+            // Dispose unadvises every sink, then releases the connection point, which needs a COM
+            // object: the stand-in's is none.
+            Assert.Throws<ArgumentException>(() => ((IDisposable)events).Dispose());
+            Assert.Empty(viewer.Sinks<object>());
         }
     }
 }
