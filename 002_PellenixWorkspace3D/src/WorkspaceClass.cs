@@ -82,7 +82,7 @@ public class WorkspaceClass : IWorkspace, Workspace, _IWorkspaceEvents_Event
     /// The outcome comes back in the ref res argument rather than as a return value.
     /// </summary>
     [DispId(200)]
-    public extern virtual void OpenStorage([In, MarshalAs(UnmanagedType.Interface)] IStorage dot3DStorage, [In] uint dwFlags, [In] ref bool res);
+    public extern virtual void OpenStorage([In, MarshalAs(UnmanagedType.Interface)] IStorage dot3DStorage, [In] uint dwFlags, [In, Out] ref bool res);
 
     [DispId(400)]
     public extern virtual bool Export([In, MarshalAs(UnmanagedType.BStr)] string exporterName, [In, MarshalAs(UnmanagedType.BStr)] string outputFileName);
