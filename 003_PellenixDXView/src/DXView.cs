@@ -438,7 +438,7 @@ namespace Pellenix.DXView {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc(((short)(1088)))]
-        public virtual extern void GetVisible([In()] ref bool flag);
+        public virtual extern void GetVisible([In(), Out()] ref bool flag);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc(((short)(1088)))]

@@ -55,7 +55,7 @@ namespace Pellenix.DXView
 		/// call. The answer is read from that same variable afterwards.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		public virtual extern void Contains([System.Runtime.InteropServices.InAttribute()] float x, [System.Runtime.InteropServices.InAttribute()] float y, [System.Runtime.InteropServices.InAttribute()] ref bool res);
+		public virtual extern void Contains([System.Runtime.InteropServices.InAttribute()] float x, [System.Runtime.InteropServices.InAttribute()] float y, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool res);
 		
 		/// <summary>
 		/// container is marshalled as a VARIANT (UnmanagedType.Struct on an object parameter), so

@@ -165,7 +165,7 @@ namespace Pellenix.DXView
 		public virtual extern bool SendForward();
 
 		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
-		public virtual extern void GetVisible([In] ref bool flag);
+		public virtual extern void GetVisible([In, Out] ref bool flag);
 
 		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void SetVisible([In] bool flag);

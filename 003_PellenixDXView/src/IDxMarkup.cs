@@ -136,7 +136,7 @@ namespace Pellenix.DXView
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[TypeLibFunc(1088)]
-		void GetVisible([In] ref bool flag);
+		void GetVisible([In, Out] ref bool flag);
 
 		[TypeLibFunc(1088)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

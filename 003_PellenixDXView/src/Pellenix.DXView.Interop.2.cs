@@ -99,7 +99,7 @@ namespace Pellenix.DXView
         /// must pass a variable and read it afterwards.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Contains([In] float x, [In] float y, [In] ref bool res);
+        void Contains([In] float x, [In] float y, [In, Out] ref bool res);
         /// <summary>
         /// The container crosses as a VARIANT, the same way the other Init methods here take their
         /// argument.
@@ -144,7 +144,7 @@ namespace Pellenix.DXView
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
         void SetStorageContext([In, MarshalAs(UnmanagedType.Interface)] IStorage storageIPtr);
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
-        void GetStorageContext([In, MarshalAs(UnmanagedType.Interface)] ref IStorage storageIPtr);
+        void GetStorageContext([In, Out, MarshalAs(UnmanagedType.Interface)] ref IStorage storageIPtr);
     }
 
     /// <summary>

@@ -382,7 +382,7 @@ namespace Pellenix.DXView {
 
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void GetVisible([System.Runtime.InteropServices.InAttribute()] ref bool flag);
+        public virtual extern void GetVisible([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool flag);
 
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -85,7 +85,7 @@ namespace Pellenix.DXView
         [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
         bool LoadSnapshot([MarshalAs(UnmanagedType.IDispatch), In] object xv, [In, MarshalAs(UnmanagedType.BStr)] string sourceID);
         [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
-        void GetVisible([In] ref bool flag);
+        void GetVisible([In, Out] ref bool flag);
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
         void SetVisible([In] bool flag);
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]

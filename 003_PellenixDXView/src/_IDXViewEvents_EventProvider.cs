@@ -119,7 +119,7 @@ namespace Pellenix.DXView
 				int index  = 0;
 				// Taken before any removal. It counts the helpers of every event kind, since they
 				// all share this table and connection point.
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				// Scans in insertion order, so the oldest matching subscription is the one
 				// removed.
@@ -202,7 +202,7 @@ namespace Pellenix.DXView
 				int index  = 0;
 				// Counted before RemoveAt, so a value of 1 means the table is empty once this
 				// helper is gone.
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -275,7 +275,7 @@ namespace Pellenix.DXView
 				int index  = 0;
 				// Example: three helpers for any mix of events give size 3. Removing one leaves
 				// two and keeps the connection point open.
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -349,7 +349,7 @@ namespace Pellenix.DXView
 				int index  = 0;
 				// The whole table is searched even though only LayerEditingComplete helpers can
 				// match, since helpers of all events are kept together.
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -422,7 +422,7 @@ namespace Pellenix.DXView
 				int index  = 0;
 				// Counted once; RemoveAt below runs at most once before the break, so the count
 				// never has to be refreshed inside the loop.
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -495,7 +495,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -567,7 +567,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -638,7 +638,7 @@ namespace Pellenix.DXView
 				int index  = 0;
 				// If this count is 1, the helper being removed is the last one, and the connection
 				// point is released too.
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -705,7 +705,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -724,8 +724,8 @@ namespace Pellenix.DXView
 							Marshal.ReleaseComObject(m_ConnectionPoint);
 							// clean up
 							m_ConnectionPoint = null;
-							// After this, a remove_ call sees a null table at Count, so a new add_
-							// has to come first.
+							// After this, a remove_ call sees a null table and finds nothing to
+							// remove until a new add_.
 							m_aEventSinkHelpers = null;
 						}
 						break;
@@ -774,7 +774,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -843,7 +843,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -911,7 +911,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -979,7 +979,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -1045,7 +1045,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -1112,7 +1112,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -1178,7 +1178,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -1246,7 +1246,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -1313,7 +1313,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -1379,7 +1379,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -1445,7 +1445,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -1513,7 +1513,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -1579,7 +1579,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -1646,7 +1646,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -1712,7 +1712,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -1779,7 +1779,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -1845,7 +1845,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -1911,7 +1911,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -1978,7 +1978,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -2044,7 +2044,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -2111,7 +2111,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -2177,7 +2177,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
@@ -2244,7 +2244,7 @@ namespace Pellenix.DXView
 			{
 				// find event sink helper to remove
 				int index  = 0;
-				int size   = m_aEventSinkHelpers.Count;
+				int size   = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (; index < size ; index++)
 				{
