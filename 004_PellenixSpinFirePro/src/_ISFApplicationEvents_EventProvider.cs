@@ -109,7 +109,7 @@ namespace Pellenix.SpinFirePro
                 // The count is taken before RemoveAt and still includes the helper being removed.
                 // The loop bound does not shrink after a removal; that holds only because every
                 // removal is followed by break.
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -195,7 +195,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -269,7 +269,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -341,7 +341,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -413,7 +413,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -484,7 +484,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -553,7 +553,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -623,7 +623,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -691,7 +691,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -760,7 +760,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -830,7 +830,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -899,7 +899,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -969,7 +969,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -1037,7 +1037,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -1106,7 +1106,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -1174,7 +1174,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -1244,7 +1244,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -1313,7 +1313,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -1382,7 +1382,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -1451,7 +1451,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -1520,7 +1520,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -1589,7 +1589,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -1659,7 +1659,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -1728,7 +1728,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -1796,7 +1796,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -1864,7 +1864,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -1933,7 +1933,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -2001,7 +2001,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -2070,7 +2070,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -2139,7 +2139,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -2207,7 +2207,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -2275,7 +2275,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -2344,7 +2344,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -2412,7 +2412,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -2482,7 +2482,7 @@ namespace Pellenix.SpinFirePro
             try
             {
 
-                int tmp_nSize = m_aEventSinkHelpers.Count;
+                int tmp_nSize = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_nSize); i++)
                 {
 
@@ -2526,11 +2526,29 @@ namespace Pellenix.SpinFirePro
         }
 
         /// <summary>
-        /// Dispose only suppresses finalization. It neither unadvises helpers nor releases the
-        /// connection point; those happen only in the remove methods, when the last helper goes.
+        /// Unadvises every helper still listed and releases the connection point, as the remove
+        /// methods do when the last helper goes, then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    foreach (_ISFApplicationEvents_SinkHelper tmp_SinkHelper in m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
 

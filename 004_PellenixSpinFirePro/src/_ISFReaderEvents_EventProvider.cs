@@ -129,7 +129,7 @@ namespace Pellenix.SpinFirePro
 				// The count is taken before removal and doubles as the teardown test. Because it
 				// counts helpers of every event kind, the connection point is released only when
 				// this was the last subscription of any kind.
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -204,7 +204,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -263,7 +263,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -322,7 +322,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -381,7 +381,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -440,7 +440,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -498,7 +498,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -556,7 +556,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -614,7 +614,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -672,7 +672,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -730,7 +730,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -788,7 +788,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -846,7 +846,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -904,7 +904,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -962,7 +962,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1021,7 +1021,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1079,7 +1079,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1137,7 +1137,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1195,7 +1195,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1253,7 +1253,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1311,7 +1311,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1369,7 +1369,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1427,7 +1427,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1485,7 +1485,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1542,7 +1542,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1600,7 +1600,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1658,7 +1658,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1717,7 +1717,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1775,7 +1775,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1833,7 +1833,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1891,7 +1891,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -1949,7 +1949,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -2006,7 +2006,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -2064,7 +2064,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -2122,7 +2122,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -2181,7 +2181,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));
@@ -2238,7 +2238,7 @@ namespace Pellenix.SpinFirePro
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_ISFReaderEvents_SinkHelper helper = ((_ISFReaderEvents_SinkHelper)(m_aEventSinkHelpers[index]));

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Pellenix.SpinFirePro;
 using ViewerHost;
@@ -28,6 +29,11 @@ namespace SFProSTLExport.Tests
             Assert.Equal(new[] { 3 }, executed);
             Assert.Equal(new[] { 5 }, updated);
             Assert.Equal(new[] { (false, false), (true, true) }, states);
+
+            // Dispose unadvises every sink, then releases the connection point, which needs a COM
+            // object: the stand-in's is none.
+            Assert.Throws<ArgumentException>(() => ((IDisposable)events).Dispose());
+            Assert.Empty(application.Sinks<object>());
         }
     }
 }
