@@ -3,15 +3,15 @@ namespace Pellenix.XView3D {
   
   
   /// <summary>
-  /// The order of the members below must match the component's vtable order, not DispId order. A
-  /// TypeLibType value of 4160 sets the dual and dispatchable flags, and no InterfaceType attribute
-  /// is given, so the runtime treats this as a dual interface and calls early-bound members through
-  /// vtable slots. Reordering, inserting or removing a member shifts every later slot and sends
-  /// calls to the wrong native method with no error. This is why DispIds appear out of sequence
-  /// further down: 216 follows 225, and 504 follows 3349.
+  /// The order of the members below must match the component's vtable order, not DispId order. The
+  /// TypeLibType flags are dual and dispatchable, and no InterfaceType attribute is given, so the
+  /// runtime treats this as a dual interface and calls early-bound members through vtable slots.
+  /// Reordering, inserting or removing a member shifts every later slot and sends calls to the
+  /// wrong native method with no error. This is why DispIds appear out of sequence further down:
+  /// 216 follows 225, and 504 follows 3349.
   /// </summary>
   [System.Runtime.InteropServices.ComImportAttribute()]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   [System.Runtime.InteropServices.GuidAttribute("C95D2230-4790-11D3-B4CA-005004B35102")]
   public interface IXView {
     

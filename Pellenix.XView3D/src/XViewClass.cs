@@ -12,9 +12,9 @@ namespace Pellenix.XView3D {
   /// </summary>
   [ComImportAttribute()]
   [GuidAttribute("A31CCCB0-46A8-11D3-A726-005004B35102")]
-  [ClassInterfaceAttribute(((short)(0)))]
+  [ClassInterfaceAttribute(ClassInterfaceType.None)]
   [ComSourceInterfacesAttribute("Pellenix.XView3D._IXViewEvents\0\0")]
-  [TypeLibTypeAttribute(((short)(2)))]
+  [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
   public class XViewClass : IXView, XView, ISF_XViewPrivate, _IXViewEvents_Event {
     /// <summary>
     /// DispIds must match the native dispinterface numbering. Late-bound and IDispatch callers go

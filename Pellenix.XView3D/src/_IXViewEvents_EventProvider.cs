@@ -30,13 +30,13 @@ namespace Pellenix.XView3D {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.UCOMIConnectionPoint tempConnectionPoint = default(System.Runtime.InteropServices.UCOMIConnectionPoint);
-            // The byte-array Guid constructor needs exactly 16 bytes. The value has to name the
-            // outgoing interface the container exposes, otherwise FindConnectionPoint fails.
-            System.Guid tempGuid = new System.Guid(new byte[] {32, 217, 225, 222, 144, 71, 211, 17, 180, 202, 0, 80, 4, 179, 81, 2});
+            // The Guid has to name the outgoing interface the container exposes, otherwise
+            // FindConnectionPoint fails.
+            System.Guid tempGuid = typeof(_IXViewEvents).GUID;
             // A failing HRESULT comes back as an exception. In that case m_ConnectionPoint is
             // never assigned and stays null, so the next add tries the lookup again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // The list is created here and not in the constructor, because the last remove sets it
             // to null and reconnecting has to start from an empty list.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -94,7 +94,7 @@ namespace Pellenix.XView3D {
                         // Sinks registered for other events have a null field here and are
                         // skipped.
                         if (((tempSinkHelper.m_UpdateTreeViewsDelegate != null) 
-                                    && ((tempSinkHelper.m_UpdateTreeViewsDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_UpdateTreeViewsDelegate.Equals(value))) {
                             // The sink is taken out of the list before Unadvise is called on its
                             // cookie.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -164,7 +164,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_HilightedPartDelegate != null) 
-                                    && ((tempSinkHelper.m_HilightedPartDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_HilightedPartDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // Other subscriptions of any event still use the connection point, so
@@ -224,7 +224,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ViewRemovedDelegate != null) 
-                                    && ((tempSinkHelper.m_ViewRemovedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ViewRemovedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // Compares against the size before removal. A value above 1 means at
@@ -283,7 +283,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_SFNodeRemovedDelegate != null) 
-                                    && ((tempSinkHelper.m_SFNodeRemovedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_SFNodeRemovedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             // The cookie stored at add time is the one Unadvise needs to drop this
                             // sink's connection.
@@ -343,7 +343,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ViewXSectionRemovedDelegate != null) 
-                                    && ((tempSinkHelper.m_ViewXSectionRemovedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ViewXSectionRemovedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // When other sinks remain, the connection point and the list are left
@@ -401,7 +401,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ViewGeoStateRemovedDelegate != null) 
-                                    && ((tempSinkHelper.m_ViewGeoStateRemovedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ViewGeoStateRemovedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -458,7 +458,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ViewCameraRemovedDelegate != null) 
-                                    && ((tempSinkHelper.m_ViewCameraRemovedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ViewCameraRemovedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // More than one sink before removal means the shared connection stays
@@ -515,7 +515,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ViewXSectionAddedDelegate != null) 
-                                    && ((tempSinkHelper.m_ViewXSectionAddedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ViewXSectionAddedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -573,7 +573,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ViewGeoStateAddedDelegate != null) 
-                                    && ((tempSinkHelper.m_ViewGeoStateAddedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ViewGeoStateAddedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // count is the size before RemoveAt, so 2 or more here means at least
@@ -631,7 +631,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ViewCameraAddedDelegate != null) 
-                                    && ((tempSinkHelper.m_ViewCameraAddedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ViewCameraAddedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -689,7 +689,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ViewXSectionChangedDelegate != null) 
-                                    && ((tempSinkHelper.m_ViewXSectionChangedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ViewXSectionChangedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // Other subscriptions still need the shared connection point.
@@ -747,7 +747,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ViewGeoStateChangedDelegate != null) 
-                                    && ((tempSinkHelper.m_ViewGeoStateChangedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ViewGeoStateChangedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -804,7 +804,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ViewCameraChangedDelegate != null) 
-                                    && ((tempSinkHelper.m_ViewCameraChangedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ViewCameraChangedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // A count above 1 before removal means the connection point is still
@@ -862,7 +862,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_PartTransformedDelegate != null) 
-                                    && ((tempSinkHelper.m_PartTransformedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_PartTransformedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -919,7 +919,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ReferenceFrameChangedDelegate != null) 
-                                    && ((tempSinkHelper.m_ReferenceFrameChangedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ReferenceFrameChangedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // Sinks remain after this removal, so the connection stays open.
@@ -975,7 +975,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_FrameAddedToSceneDelegate != null) 
-                                    && ((tempSinkHelper.m_FrameAddedToSceneDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_FrameAddedToSceneDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -1033,7 +1033,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_RClickOnAnnotationDelegate != null) 
-                                    && ((tempSinkHelper.m_RClickOnAnnotationDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_RClickOnAnnotationDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // Other subscribers remain, so only this sink's connection is dropped.
@@ -1089,7 +1089,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_RClickOnAnnotationPlaneDelegate != null) 
-                                    && ((tempSinkHelper.m_RClickOnAnnotationPlaneDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_RClickOnAnnotationPlaneDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -1146,7 +1146,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_UpdateAnnotationPlaneDelegate != null) 
-                                    && ((tempSinkHelper.m_UpdateAnnotationPlaneDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_UpdateAnnotationPlaneDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // count is the pre-removal size, so a value above 1 means sinks
@@ -1203,7 +1203,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_UpdatePMIDelegate != null) 
-                                    && ((tempSinkHelper.m_UpdatePMIDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_UpdatePMIDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -1259,7 +1259,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_UpdatePartElementDelegate != null) 
-                                    && ((tempSinkHelper.m_UpdatePartElementDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_UpdatePartElementDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // The shared connection point is still needed by the remaining sinks.
@@ -1315,7 +1315,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_RClickOnPartElementDelegate != null) 
-                                    && ((tempSinkHelper.m_RClickOnPartElementDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_RClickOnPartElementDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -1372,7 +1372,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_RClickOnRulerDelegate != null) 
-                                    && ((tempSinkHelper.m_RClickOnRulerDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_RClickOnRulerDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // More than one sink before removal means the connection stays.
@@ -1428,7 +1428,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_RClickOnXSectionDelegate != null) 
-                                    && ((tempSinkHelper.m_RClickOnXSectionDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_RClickOnXSectionDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -1484,7 +1484,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_UpdateMarkupDelegate != null) 
-                                    && ((tempSinkHelper.m_UpdateMarkupDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_UpdateMarkupDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // Sinks remain, so the connection point and the list are kept.
@@ -1540,7 +1540,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_UpdatePartDelegate != null) 
-                                    && ((tempSinkHelper.m_UpdatePartDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_UpdatePartDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -1598,7 +1598,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_FrameRemovedFromSceneDelegate != null) 
-                                    && ((tempSinkHelper.m_FrameRemovedFromSceneDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_FrameRemovedFromSceneDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // A pre-removal count above 1 means other sinks still use the
@@ -1655,7 +1655,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ActiveFrameChangedDelegate != null) 
-                                    && ((tempSinkHelper.m_ActiveFrameChangedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ActiveFrameChangedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -1712,7 +1712,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_RClickOnReferenceFrameDelegate != null) 
-                                    && ((tempSinkHelper.m_RClickOnReferenceFrameDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_RClickOnReferenceFrameDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // Other sinks remain, so the shared connection is kept open.
@@ -1769,7 +1769,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_RClickDelegate != null) 
-                                    && ((tempSinkHelper.m_RClickDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_RClickDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -1826,7 +1826,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_RClickOnMarkupDelegate != null) 
-                                    && ((tempSinkHelper.m_RClickOnMarkupDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_RClickOnMarkupDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // count is the size before RemoveAt, so a value above 1 means sinks
@@ -1883,7 +1883,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_RClickOnPartDelegate != null) 
-                                    && ((tempSinkHelper.m_RClickOnPartDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_RClickOnPartDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -1939,7 +1939,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_NavigateCompleteDelegate != null) 
-                                    && ((tempSinkHelper.m_NavigateCompleteDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_NavigateCompleteDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // Remaining sinks still need the connection point.
@@ -1995,7 +1995,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_BeforeNavigateDelegate != null) 
-                                    && ((tempSinkHelper.m_BeforeNavigateDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_BeforeNavigateDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -2051,7 +2051,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_MessageDelegate != null) 
-                                    && ((tempSinkHelper.m_MessageDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_MessageDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // A pre-removal count above 1 keeps the connection open.
@@ -2107,7 +2107,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ErrorDelegate != null) 
-                                    && ((tempSinkHelper.m_ErrorDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ErrorDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -2164,7 +2164,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ControlUnloadDelegate != null) 
-                                    && ((tempSinkHelper.m_ControlUnloadDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ControlUnloadDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // Other sinks remain, so only this connection is dropped.
@@ -2220,7 +2220,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_MouseActionDelegate != null) 
-                                    && ((tempSinkHelper.m_MouseActionDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_MouseActionDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -2276,7 +2276,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_MarkupDeleteDelegate != null) 
-                                    && ((tempSinkHelper.m_MarkupDeleteDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_MarkupDeleteDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // More than one sink before removal means the connection point is
@@ -2333,7 +2333,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_MarkupCompleteDelegate != null) 
-                                    && ((tempSinkHelper.m_MarkupCompleteDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_MarkupCompleteDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -2390,7 +2390,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ControlInitializedDelegate != null) 
-                                    && ((tempSinkHelper.m_ControlInitializedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ControlInitializedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // Sinks remain after this removal, so the connection point stays.
@@ -2446,7 +2446,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ImportModelCompletedDelegate != null) 
-                                    && ((tempSinkHelper.m_ImportModelCompletedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ImportModelCompletedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -2502,7 +2502,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_UserDefinedCmdDelegate != null) 
-                                    && ((tempSinkHelper.m_UserDefinedCmdDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_UserDefinedCmdDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // count holds the size before removal, so a value above 1 means other
@@ -2560,7 +2560,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_ViewportActiveChangedDelegate != null) 
-                                    && ((tempSinkHelper.m_ViewportActiveChangedDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_ViewportActiveChangedDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((1 < count)) {
@@ -2619,7 +2619,7 @@ namespace Pellenix.XView3D {
                     do  {
                         _IXViewEvents_SinkHelper tempSinkHelper = ((_IXViewEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((tempSinkHelper.m_PickDelegate != null) 
-                                    && ((tempSinkHelper.m_PickDelegate.Equals(value) != false) && true))) {
+                                    && tempSinkHelper.m_PickDelegate.Equals(value))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             // Other sinks still share the connection point, so it stays open.
