@@ -46,7 +46,7 @@ namespace Pellenix.DXView
         /// </summary>
         [DispId(0x3ec), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern ISF_PaperSpace CreateImage([MarshalAs(UnmanagedType.BStr), In] string filaneme);
+        public virtual extern ISF_PaperSpace CreateImage([MarshalAs(UnmanagedType.BStr), In] string fileName);
         /// <summary>
         /// xv is marshalled as IDispatch, so the runtime must be able to obtain a dispatch
         /// interface for whatever object is passed, or the call fails before reaching the native

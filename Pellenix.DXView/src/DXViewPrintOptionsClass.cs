@@ -16,7 +16,7 @@ namespace Pellenix.DXView
 	/// </summary>
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("5585DDFD-433C-4C6A-B28D-8DBB86747B44")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x402)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FAggregatable)]
 	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class DXViewPrintOptionsClass : Pellenix.DXView.ISFDXViewPrintOptions, Pellenix.DXView.DXViewPrintOptions
 	{

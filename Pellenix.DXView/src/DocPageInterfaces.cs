@@ -25,47 +25,47 @@ namespace Pellenix.DXView
         /// The engine object crosses as a VARIANT, so any COM object or automation value can be
         /// handed in. The bool result is marshaled as VARIANT_BOOL, the default for COM interop.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         bool Init([In, MarshalAs(UnmanagedType.Struct)] object dxv);
         /// <summary>
         /// Render, RenderContent and RenderPageFrame all take a page number pn. Nothing on the
         /// managed side checks its range.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void Render([In] int pn);
         /// <summary>
         /// Returns nothing, so the picked item can only be read afterwards through GetPicked. Both
         /// calls depend on state kept inside the same native object.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void Picking([In] float x, [In] float y);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.Interface)]
         DxDrawing GetPicked();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         bool SetSelectedDrawing([In, MarshalAs(UnmanagedType.Interface)] DxDrawing ppDrw);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         bool SetSelectedMarkup([In, MarshalAs(UnmanagedType.Interface)] IDxMarkup ppMrk);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         bool SaveBinariesTo([In, MarshalAs(UnmanagedType.BStr)] string destDir);
         /// <summary>
         /// Takes no arguments, so the engine recomputes the size from its own state.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void UpdatePageSize();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void RenderContent([In] int pn);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         float GetFastMapResolution();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void ComputeFastMaps();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void RenderPageFrame([In] int pn);
         /// <summary>
         /// Takes an IUnknown fragment. This matches what IDxDocPage.GetMSXMLFragment returns, so a
         /// fragment read from a page can be passed here as is.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void LoadXMLViewState([In, MarshalAs(UnmanagedType.IUnknown)] object pXmlFragment);
     }
 
@@ -76,7 +76,7 @@ namespace Pellenix.DXView
     [ComImport, Guid("8EBD02FA-D67F-4A46-8BFF-AC4F38DB7636"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IDxBoundBox2D
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetMinPoint([In] float x, [In] float y);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetMaxPoint([In] float x, [In] float y);
@@ -84,15 +84,15 @@ namespace Pellenix.DXView
         /// UnionWith and IntersectWith return nothing, so the combined extent can only be read back
         /// through the Get*Point calls. They take DxBoundBox2D, not IDxBoundBox2D.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void UnionWith([In, MarshalAs(UnmanagedType.Interface)] DxBoundBox2D other);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void IntersectWith([In, MarshalAs(UnmanagedType.Interface)] DxBoundBox2D other);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void GetMinPoint(out float x, out float y);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void GetMaxPoint(out float x, out float y);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void GetCenterPoint(out float x, out float y);
         /// <summary>
         /// The result comes back through the ref parameter instead of a return value, so callers
@@ -116,34 +116,34 @@ namespace Pellenix.DXView
     [ComImport, Guid("B8E67376-5BC6-4DF9-BEA9-2CE5FB1A874E"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IDxContext
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetURLContext();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetLocalContext();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetLANContext();
         /// <summary>
         /// All three values are BSTRs. The password therefore travels as an ordinary managed
         /// string.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetService([In, MarshalAs(UnmanagedType.BStr)] string hostName, [In, MarshalAs(UnmanagedType.BStr)] string userName, [In, MarshalAs(UnmanagedType.BStr)] string password);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetBasePath([In, MarshalAs(UnmanagedType.BStr)] string path);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetDrive([In, MarshalAs(UnmanagedType.BStr)] string drvLetter);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetHostName([In, MarshalAs(UnmanagedType.BStr)] string hostName);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string CreateFullPath([In, MarshalAs(UnmanagedType.BStr)] string inputFileName);
         /// <summary>
         /// The storage is passed as a COM interface pointer; GetStorageContext hands the current
         /// one back by reference.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetStorageContext([In, MarshalAs(UnmanagedType.Interface)] IStorage storageIPtr);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void GetStorageContext([In, Out, MarshalAs(UnmanagedType.Interface)] ref IStorage storageIPtr);
     }
 
@@ -239,39 +239,39 @@ namespace Pellenix.DXView
     [ComImport, Guid("864BFF35-42A0-4259-A573-803FE4BBCF4C"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IDxDrawable
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         bool Init([In, MarshalAs(UnmanagedType.Struct)] object dxd);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void Render();
         /// <summary>
         /// The layer is passed as a DxLayer interface pointer.
         /// </summary>
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void SetLayer([In, MarshalAs(UnmanagedType.Interface)] DxLayer pILayer);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.Interface)]
         DxBoundBox2D GetBoundBox();
         /// <summary>
         /// Unlike the page-level Picking, this returns its hit result directly, so no follow-up
         /// call is needed.
         /// </summary>
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool Picking([In] float x, [In] float y);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void MoveBy([In] float dx, [In] float dy);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void ResizeBy([In] float dx, [In] float dy);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void MoveTo([In] float nx, [In] float ny);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void ResizeTo([In] float nx, [In] float ny);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void Delete();
         /// <summary>
         /// Same inputs and outputs as IDxDocPage.FindSnapPoint, except there is no drawing out
         /// parameter, since the item is the one being called.
         /// </summary>
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool FindSnapPoint([In] float mouseX, [In] float mouseY, out float snapX, out float snapY);
     }
 }

@@ -14,12 +14,12 @@ namespace Pellenix.DXView
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Interface type 1 is the IUnknown-only layout, so each member is bound to a vtable slot by
+    /// InterfaceIsIUnknown is the IUnknown-only layout, so each member is bound to a vtable slot by
     /// its declaration order. Inserting, removing or reordering a member shifts every later slot
-    /// and sends calls to the wrong native method. The 0x440 flags on the members only mark them
+    /// and sends calls to the wrong native method. The flags on the members only mark them
     /// hidden and non-browsable in the type library and do not change how they are called.
     /// </summary>
-    [ComImport, Guid("B0114384-9C03-41E1-9916-F2D8393EE189"), ComConversionLoss, InterfaceType((short) 1)]
+    [ComImport, Guid("B0114384-9C03-41E1-9916-F2D8393EE189"), ComConversionLoss, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDxDrawing
     {
         /// <summary>
@@ -27,121 +27,121 @@ namespace Pellenix.DXView
         /// it accepts. The bool result crosses as a VARIANT_BOOL, which is the default bool
         /// marshaling for COM interfaces, and the same holds for every bool in this file.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         bool Init([In, MarshalAs(UnmanagedType.Struct)] object dxv);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void Render();
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void RenderEdit();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void SetPage([MarshalAs(UnmanagedType.Interface), In] DxDocPage pIOwnerPage);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.Interface)]
         ISF_BoundingBox2D GetBoundingBox();
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool Picking([In] float x, [In] float y);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         int PickingHandle([In] float x, [In] float y);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool Select([In] bool flag);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void MoveBy([In] float dx, [In] float dy);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void ResizeBy([In] float dx, [In] float dy);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void MoveTo([In] float nx, [In] float ny);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void ResizeTo([In] float nx, [In] float ny);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool LoadImageW([MarshalAs(UnmanagedType.BStr), In] string fileName);
         /// <summary>
         /// fileName is marshaled as a raw IUnknown pointer, so a managed argument reaches the
         /// native side as a COM object and not as text. LoadXMLText, two slots below, is the member
         /// that takes the XML as a BSTR.
         /// </summary>
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool LoadXML([MarshalAs(UnmanagedType.IUnknown), In] object fileName, [In, MarshalAs(UnmanagedType.Interface)] DxContext ctx);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         bool LoadXMLText([In, MarshalAs(UnmanagedType.BStr)] string xmlText, [MarshalAs(UnmanagedType.Interface), In] DxContext ctx);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void RotateBy([In] float ox, [In] float oy, [In] float nx, [In] float ny);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void PreserveAspectRatio([In] bool flag);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool Delete();
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool SaveBinariesTo([MarshalAs(UnmanagedType.BStr), In] string destDir);
         /// <summary>
         /// The IUnknown comes back wrapped as an untyped runtime callable wrapper, so the caller
         /// must cast it to an interface before using it.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         object GetMSXMLFragment();
         /// <summary>
         /// xv is marshaled as an IDispatch pointer, unlike the VARIANT that Init takes, so the
         /// value passed must be exposable through IDispatch.
         /// </summary>
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool LoadSnapshot([MarshalAs(UnmanagedType.IDispatch), In] object xv, [In, MarshalAs(UnmanagedType.BStr)] string sourceID);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void GetVisible([In, Out] ref bool flag);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void SetVisible([In] bool flag);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         int GetID();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetName();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void SetName([MarshalAs(UnmanagedType.BStr), In] string Name);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool SendBack();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         bool SendFront();
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool SendBackward();
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool SendForward();
         /// <summary>
         /// The bool is the method's return value, and the snapped point comes back through the two
         /// out floats as separate native out pointers.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         bool FindSnapPoint([In] float mouseX, [In] float mouseY, out float snapX, out float snapY);
         /// <summary>
         /// The calibration factor is carried as a double, while every coordinate in this interface
         /// is a float.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void SetCalibrationFactor([In] double calibFactor);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         double GetCalibrationFactor();
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         DxDocPage GetPage();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         bool IsSnapshot();
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void RotateAngle([In] float angle);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void SetLock([In] bool angle);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool GetLock();
         /// <summary>
         /// ComAliasName only records the native handle type. The value is a plain IntPtr with no
         /// SafeHandle or finalizer around it, so no managed code releases it automatically.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: ComAliasName("Pellenix.DXView.wireHENHMETAFILE")]
         IntPtr GetMetafile();
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool Pick([In] bool flag);
         /// <summary>
         /// The storage object crosses as an interface pointer, and fileName crosses as a BSTR
         /// beside it.
         /// </summary>
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool LoadImageFromStorage([MarshalAs(UnmanagedType.Interface), In] IStorage strgIPtr, [MarshalAs(UnmanagedType.BStr), In] string fileName);
     }
 
@@ -150,29 +150,29 @@ namespace Pellenix.DXView
     /// callable wrapper to it issues QueryInterface for this GUID, and the cast throws
     /// InvalidCastException if the native object does not implement it.
     /// </summary>
-    [ComImport, Guid("FC631D72-745A-4300-BCDB-B5904F52D35C"), InterfaceType((short) 1)]
+    [ComImport, Guid("FC631D72-745A-4300-BCDB-B5904F52D35C"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDxDrawingPrivate
     {
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void SetSelectFlag([In] bool flag);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void Clear();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void BeginTransform();
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void EndTransform();
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool NeedFastMap();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void CreateFastMap();
     }
 
     /// <summary>
-    /// TypeLibType 0x1040 marks the interface dual and dispatchable. With no InterfaceType
+    /// TypeLibType marks the interface dual and dispatchable. With no InterfaceType
     /// attribute the runtime treats it as dual, so calls still use vtable slots in declaration
     /// order, and the DispIds must also match the native dispatch ids.
     /// </summary>
-    [ComImport, Guid("EEB89C06-CB60-441D-A208-52608E99560C"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("EEB89C06-CB60-441D-A208-52608E99560C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDxDrawings : IEnumerable
     {
         /// <summary>
@@ -206,71 +206,71 @@ namespace Pellenix.DXView
     /// returns the flag here, and Delete returns nothing. The two slot layouts are therefore
     /// independent and must not be aligned by copying.
     /// </summary>
-    [ComImport, InterfaceType((short) 1), Guid("874AD578-64AA-425B-9351-3A4431F9C441")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("874AD578-64AA-425B-9351-3A4431F9C441")]
     public interface IDxLayer
     {
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool Init([MarshalAs(UnmanagedType.Struct), In] object pDxv);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void Render();
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void SetDrawing([MarshalAs(UnmanagedType.Interface), In] DxDrawing pIDrawing);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         DxBoundBox2D GetBoundBox();
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool Picking([In] float x, [In] float y);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void MoveBy([In] float dx, [In] float dy);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void MoveTo([In] float nx, [In] float ny);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void ResizeTo([In] float nx, [In] float ny);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void Delete();
         /// <summary>
         /// SaveAsEMF and SaveAsRaster both take a root name and a destination directory as BSTRs
         /// and report their result as a bool. A failing HRESULT throws a COM exception instead of
         /// yielding false.
         /// </summary>
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool SaveAsEMF([MarshalAs(UnmanagedType.BStr), In] string rootName, [MarshalAs(UnmanagedType.BStr), In] string destDir);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool SaveAsRaster([MarshalAs(UnmanagedType.BStr), In] string rootName, [MarshalAs(UnmanagedType.BStr), In] string destDir);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         object GetMSXMLFragment();
         /// <summary>
         /// This member uses the same IUnknown-plus-context signature as IDxDrawing.LoadXML, so the
         /// same caller-side rule applies: fileName is passed as a COM object, not as a string.
         /// </summary>
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool LoadXML([MarshalAs(UnmanagedType.IUnknown), In] object fileName, [MarshalAs(UnmanagedType.Interface), In] DxContext ctx);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         int GetID();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         bool FindSnapPoint([In] float mouseX, [In] float mouseY, out float snapX, out float snapY);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetName();
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         void SetName([MarshalAs(UnmanagedType.BStr), In] string Name);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         void SetVisible([In] bool flag);
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool GetVisible();
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         DxDrawing GetDrawing();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x440)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         bool IsSnapshot();
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool IsRaster();
         /// <summary>
         /// The offsets come back as ints through two out pointers, unlike the float coordinates
         /// used everywhere else in these interfaces.
         /// </summary>
-        [TypeLibFunc((short) 0x440), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         bool RequiresOffset(out int offsetX, out int offsetY);
     }
 
@@ -278,7 +278,7 @@ namespace Pellenix.DXView
     /// None of its members carries type-library flags, but the IUnknown slot order still binds
     /// FindByID and RemoveByID to the first two slots after IUnknown.
     /// </summary>
-    [ComImport, Guid("295714D0-9AEE-4026-B50C-252A1FB07C80"), InterfaceType((short) 1)]
+    [ComImport, Guid("295714D0-9AEE-4026-B50C-252A1FB07C80"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IDxLayers
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -292,7 +292,7 @@ namespace Pellenix.DXView
     /// This interface is dual like IDxDrawings. Its four DispIds are fixed values that must equal
     /// the native dispatch ids, while vtable calls still follow declaration order.
     /// </summary>
-    [ComImport, Guid("24DA3E49-BF27-4372-9852-CDBA39BCC3A6"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("24DA3E49-BF27-4372-9852-CDBA39BCC3A6"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDxLineMarkup
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e9)]

@@ -13,7 +13,7 @@ namespace Pellenix.DXView
 	/// </summary>
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("307D12CA-A5BE-4D13-B74F-10A044A59C1F")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x402)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FAggregatable)]
 	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class DxBoundBox2DClass : Pellenix.DXView.IDxBoundBox2D, Pellenix.DXView.DxBoundBox2D
 	{

@@ -13,7 +13,7 @@ namespace Pellenix.DXView
 	/// </summary>
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("183A5F0D-B200-4A12-98C6-324A96799B9A")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x402)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FAggregatable)]
 	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class DxContextClass : Pellenix.DXView.IDxContext, Pellenix.DXView.DxContext
 	{

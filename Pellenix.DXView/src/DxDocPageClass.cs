@@ -16,7 +16,7 @@ namespace Pellenix.DXView
 	/// </summary>
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.GuidAttribute("31F0912E-6AA2-44D6-BB2C-597E530CD170")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x402)]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FAggregatable)]
 	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class DxDocPageClass : Pellenix.DXView.IDxDocPage, Pellenix.DXView.DxDocPage, Pellenix.DXView.IDxDocPagePrivate
 	{

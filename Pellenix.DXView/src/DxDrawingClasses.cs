@@ -18,7 +18,7 @@ namespace Pellenix.DXView {
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("229E77E3-E4A0-42DA-8FC7-A7DDB69BB725")]
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(1026)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FAggregatable)]
 	public class DxDrawingClass : global::Pellenix.DXView.IDxDrawing, global::Pellenix.DXView.DxDrawing, global::Pellenix.DXView.IDxDrawingPrivate, global::Pellenix.DXView.IDxResize {
 		#region Methods
 		/// <summary>
@@ -26,23 +26,23 @@ namespace Pellenix.DXView {
 		/// without checking its type. The bool comes back unchanged from the native Init.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool Init([In][MarshalAs(UnmanagedType.Struct)] object dxv);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void Render();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void RenderEdit();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void SetPage([In][MarshalAs(UnmanagedType.Interface)] DxDocPage pIOwnerPage);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern ISF_BoundingBox2D GetBoundingBox();
 
@@ -51,35 +51,35 @@ namespace Pellenix.DXView {
 		/// int from PickingHandle.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool Picking([In] float x, [In] float y);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern int PickingHandle([In] float x, [In] float y);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool Select([In] bool flag);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void MoveBy([In] float dx, [In] float dy);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void ResizeBy([In] float dx, [In] float dy);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void MoveTo([In] float nx, [In] float ny);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void ResizeTo([In] float nx, [In] float ny);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool LoadImageW([In][MarshalAs(UnmanagedType.BStr)] string fileName);
 
 		/// <summary>
@@ -88,27 +88,27 @@ namespace Pellenix.DXView {
 		/// DxContext interface.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool LoadXML([In][MarshalAs(UnmanagedType.IUnknown)] object fileName, [In][MarshalAs(UnmanagedType.Interface)] DxContext ctx);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool LoadXMLText([In][MarshalAs(UnmanagedType.BStr)] string xmlText, [In][MarshalAs(UnmanagedType.Interface)] DxContext ctx);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void RotateBy([In] float ox, [In] float oy, [In] float nx, [In] float ny);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void PreserveAspectRatio([In] bool flag);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool Delete();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool SaveBinariesTo([In][MarshalAs(UnmanagedType.BStr)] string destDir);
 
 		/// <summary>
@@ -116,7 +116,7 @@ namespace Pellenix.DXView {
 		/// interface they need.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[return: MarshalAs(UnmanagedType.IUnknown)]
 		public virtual extern object GetMSXMLFragment();
 
@@ -125,26 +125,26 @@ namespace Pellenix.DXView {
 		/// IDispatch. sourceID goes as a BSTR.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool LoadSnapshot([In][MarshalAs(UnmanagedType.IDispatch)] object xv, [In][MarshalAs(UnmanagedType.BStr)] string sourceID);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void GetVisible([In, Out] ref bool flag);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void SetVisible([In] bool flag);
 
 		/// <summary>
 		/// The int returned here is the same type FindByID takes in the collection class.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern int GetID();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string GetName();
 
@@ -152,7 +152,7 @@ namespace Pellenix.DXView {
 		/// The name crosses as a BSTR; FindByName in the collection takes a string the same way.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void SetName([In][MarshalAs(UnmanagedType.BStr)] string Name);
 
 		/// <summary>
@@ -160,19 +160,19 @@ namespace Pellenix.DXView {
 		/// bool result.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool SendBack();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool SendFront();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool SendBackward();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool SendForward();
 
 		/// <summary>
@@ -180,39 +180,39 @@ namespace Pellenix.DXView {
 		/// native method returns.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool FindSnapPoint([In] float mouseX, [In] float mouseY, out float snapX, out float snapY);
 
 		/// <summary>
 		/// The factor is a double, and GetCalibrationFactor returns the same type.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void SetCalibrationFactor([In] double calibFactor);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern double GetCalibrationFactor();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern DxDocPage GetPage();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool IsSnapshot();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void RotateAngle([In] float angle);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void SetLock([In] bool angle);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool GetLock();
 
 		/// <summary>
@@ -220,12 +220,12 @@ namespace Pellenix.DXView {
 		/// this wrapper never frees it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[return: ComAliasName("Pellenix.DXView.wireHENHMETAFILE")]
 		public virtual extern global::System.IntPtr GetMetafile();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool Pick([In] bool flag);
 
 		/// <summary>
@@ -233,15 +233,15 @@ namespace Pellenix.DXView {
 		/// BSTR.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool LoadImageFromStorage([In][MarshalAs(UnmanagedType.Interface)] IStorage strgIPtr, [In][MarshalAs(UnmanagedType.BStr)] string fileName);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void SetSelectFlag([In] bool flag);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void Clear();
 
 		/// <summary>
@@ -249,11 +249,11 @@ namespace Pellenix.DXView {
 		/// is open. Any ordering rules between them are kept only by the native object.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void BeginTransform();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void EndTransform();
 
 		/// <summary>
@@ -261,11 +261,11 @@ namespace Pellenix.DXView {
 		/// decide whether and when to call the second.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern bool NeedFastMap();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void CreateFastMap();
 
 		/// <summary>
@@ -273,35 +273,35 @@ namespace Pellenix.DXView {
 		/// Each maps to its own native entry point.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void ResizeNW([In] float nx, [In] float ny);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void ResizeSE([In] float nx, [In] float ny);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void ResizeNE([In] float nx, [In] float ny);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void ResizeSW([In] float nx, [In] float ny);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void ResizeN([In] float nx, [In] float ny);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void ResizeS([In] float nx, [In] float ny);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void ResizeW([In] float nx, [In] float ny);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void ResizeE([In] float nx, [In] float ny);
 
 		/// <summary>
@@ -309,15 +309,15 @@ namespace Pellenix.DXView {
 		/// separate declarations. Changing one does not affect the others.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void Move([In] float dx, [In] float dy);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void Resize([In] float nx, [In] float ny);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		public virtual extern void Rotate([In] float ox, [In] float oy, [In] float nx, [In] float ny);
 		#endregion
 	}
@@ -327,7 +327,7 @@ namespace Pellenix.DXView {
 	/// are added, removed and found through the native object only.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(1026)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FAggregatable)]
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.GuidAttribute("C620B1FC-50C2-4553-AD3E-5A26B5F3D66A")]
 	public class DxDrawingsClass : global::Pellenix.DXView.IDxDrawings, global::Pellenix.DXView.DxDrawings, global::System.Collections.IEnumerable {

@@ -18,7 +18,7 @@ namespace Pellenix.DXView {
     /// Marshal.ReleaseComObject has released that object, any further call throws instead of
     /// reaching the component.
     /// </summary>
-    [TypeLibType(((short)(1026)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FAggregatable)]
     [GuidAttribute("37D37904-1B7F-454D-9CF1-4C8693C7F375")]
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
@@ -52,15 +52,15 @@ namespace Pellenix.DXView {
         /// converted to a managed bool.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool Init([In()] [MarshalAs(UnmanagedType.Struct)] object pDxv);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void Render();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void SetDrawing([In()] [MarshalAs(UnmanagedType.Interface)] DxDrawing pIDrawing);
         
         /// <summary>
@@ -68,7 +68,7 @@ namespace Pellenix.DXView {
         /// the component arrives as null, so check before use.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern DxBoundBox2D GetBoundBox();
         
@@ -77,7 +77,7 @@ namespace Pellenix.DXView {
         /// callers holding integer mouse positions convert here but not there.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool Picking([In()] float x, [In()] float y);
         
         /// <summary>
@@ -85,15 +85,15 @@ namespace Pellenix.DXView {
         /// dy), while MoveTo and ResizeTo take values named nx, ny.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void MoveBy([In()] float dx, [In()] float dy);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void MoveTo([In()] float nx, [In()] float ny);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void ResizeTo([In()] float nx, [In()] float ny);
         
         /// <summary>
@@ -101,7 +101,7 @@ namespace Pellenix.DXView {
         /// signal a failed layer deletion.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void Delete();
         
         /// <summary>
@@ -109,13 +109,13 @@ namespace Pellenix.DXView {
         /// report the outcome as a bool rather than throwing for that case.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool SaveAsEMF(
                         [In()] [MarshalAs(UnmanagedType.BStr)] string rootName, 
                         [In()] [MarshalAs(UnmanagedType.BStr)] string destDir);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool SaveAsRaster(
                         [In()] [MarshalAs(UnmanagedType.BStr)] string rootName, 
                         [In()] [MarshalAs(UnmanagedType.BStr)] string destDir);
@@ -125,7 +125,7 @@ namespace Pellenix.DXView {
         /// themselves before using any specific interface.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         public virtual extern object GetMSXMLFragment();
         
@@ -135,13 +135,13 @@ namespace Pellenix.DXView {
         /// for it.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool LoadXML(
                         [In()] [MarshalAs(UnmanagedType.IUnknown)] object fileName, 
                         [In()] [MarshalAs(UnmanagedType.Interface)] DxContext ctx);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern int GetID();
         
         /// <summary>
@@ -150,7 +150,7 @@ namespace Pellenix.DXView {
         /// it is false.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool FindSnapPoint(
                         [In()] float mouseX, 
                         [In()] float mouseY, 
@@ -162,12 +162,12 @@ namespace Pellenix.DXView {
         /// changing it does not affect the layer until SetName is called.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetName();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void SetName([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
         
         /// <summary>
@@ -175,24 +175,24 @@ namespace Pellenix.DXView {
         /// takes a ref parameter instead of returning a value.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void SetVisible([In()] bool flag);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool GetVisible();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern DxDrawing GetDrawing();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool IsSnapshot();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool IsRaster();
         
         /// <summary>
@@ -200,7 +200,7 @@ namespace Pellenix.DXView {
         /// offsets together with the result.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool RequiresOffset(out int offsetX, out int offsetY);
     }
 
@@ -208,7 +208,7 @@ namespace Pellenix.DXView {
     /// Exposes only lookup and removal by integer ID; the interfaces it lists may carry further
     /// members that this class does not surface.
     /// </summary>
-    [TypeLibType(((short)(1026)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FAggregatable)]
     [ClassInterface(ClassInterfaceType.None)]
     [GuidAttribute("796E5B77-33C1-40D9-9B51-AB22C48A477E")]
     [ComImport()]
@@ -251,7 +251,7 @@ namespace Pellenix.DXView {
     /// carry explicit DispIds, with a general set of annotation calls for editing, input, ordering
     /// and metadata.
     /// </summary>
-    [TypeLibType(((short)(1026)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FAggregatable)]
     [GuidAttribute("AEBAE955-BE8E-40AA-A518-FE734FF425F1")]
     [ComConversionLoss()]
     [ComImport()]
@@ -287,11 +287,11 @@ namespace Pellenix.DXView {
         /// VARIANT_BOOL.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool Init([In()] [MarshalAs(UnmanagedType.Struct)] object dxv);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void Render();
         
         /// <summary>
@@ -299,7 +299,7 @@ namespace Pellenix.DXView {
         /// editing state must call RenderEdit itself.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void RenderEdit();
         
         /// <summary>
@@ -307,7 +307,7 @@ namespace Pellenix.DXView {
         /// the component.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void SetPage([In()] [MarshalAs(UnmanagedType.Interface)] DxDocPage pIOwnerPage);
         
         /// <summary>
@@ -315,12 +315,12 @@ namespace Pellenix.DXView {
         /// DxLayerClass.GetBoundBox returns, so code handling both must not assume one type.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ISF_BoundingBox2D GetBoundingBox();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool Picking([In()] int x, [In()] int y);
         
         /// <summary>
@@ -328,7 +328,7 @@ namespace Pellenix.DXView {
         /// which handle.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern int PickingHandle([In()] int x, [In()] int y);
         
         /// <summary>
@@ -336,28 +336,28 @@ namespace Pellenix.DXView {
         /// kind of flag and returns nothing.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool Select([In()] bool flag);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool IsComplete();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetTypeName();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern int GetID();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool IsSelected();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void StartAutoComplete();
         
         /// <summary>
@@ -365,15 +365,15 @@ namespace Pellenix.DXView {
         /// forwarding the event.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool OnLMouseDown([In()] int x, [In()] int y);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool OnLMouseUp([In()] int x, [In()] int y);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool OnMouseMove([In()] int x, [In()] int y);
         
         /// <summary>
@@ -381,27 +381,27 @@ namespace Pellenix.DXView {
         /// becomes 65.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool OnChar([In()] int c);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool OnLDoubleClick([In()] int x, [In()] int y);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool OnMMouseDown([In()] int x, [In()] int y);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool OnMMouseUp([In()] int x, [In()] int y);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool OnRMouseDown([In()] int x, [In()] int y);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool OnRMouseUp([In()] int x, [In()] int y);
         
         /// <summary>
@@ -409,11 +409,11 @@ namespace Pellenix.DXView {
         /// editing must also arrange the matching StopEditing.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void StartEditing();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void StopEditing();
         
         /// <summary>
@@ -421,27 +421,27 @@ namespace Pellenix.DXView {
         /// component reports.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool SendBack();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool SendFront();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool SendBackward();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool SendForward();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void GetVisible([In(), Out()] ref bool flag);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void SetVisible([In()] bool flag);
         
         /// <summary>
@@ -449,12 +449,12 @@ namespace Pellenix.DXView {
         /// own getter and setter.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetUserID();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void SetUserID([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
         
         /// <summary>
@@ -463,7 +463,7 @@ namespace Pellenix.DXView {
         /// parameter carries them.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void SetCreationDate(
                         [In()] int year, 
                         [In()] int month, 
@@ -478,7 +478,7 @@ namespace Pellenix.DXView {
         /// example, a month of 0.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void GetCreationDate(
                         out int year, 
                         out int month, 
@@ -492,7 +492,7 @@ namespace Pellenix.DXView {
         /// validation.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void SetLastChangeDate(
                         [In()] int year, 
                         [In()] int month, 
@@ -502,7 +502,7 @@ namespace Pellenix.DXView {
                         [In()] int sec);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void GetLastChangeDate(
                         out int year, 
                         out int month, 
@@ -512,21 +512,21 @@ namespace Pellenix.DXView {
                         out int sec);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetCreatorName();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void SetCreatorName([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetChangerName();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void SetChangerName([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
         
         /// <summary>
@@ -534,7 +534,7 @@ namespace Pellenix.DXView {
         /// without an exception.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool Delete();
         
         /// <summary>
@@ -542,12 +542,12 @@ namespace Pellenix.DXView {
         /// IUnknown objects.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         public virtual extern object GetMSXMLFragment();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool LoadXML(
                         [In()] [MarshalAs(UnmanagedType.IUnknown)] object fileName, 
                         [In()] [MarshalAs(UnmanagedType.Interface)] DxContext ctx);
@@ -557,11 +557,11 @@ namespace Pellenix.DXView {
         /// setting it.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void SetXText([In()] [MarshalAs(UnmanagedType.BStr)] string text);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetXText();
         
@@ -569,20 +569,20 @@ namespace Pellenix.DXView {
         /// The value is stored and returned as an opaque BSTR; no managed format check is applied.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void SetHREF([In()] [MarshalAs(UnmanagedType.BStr)] string pVal);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetHREF();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void ShowXText([In()] bool flag);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void SetSelectFlag([In()] bool flag);
         
         /// <summary>
@@ -590,11 +590,11 @@ namespace Pellenix.DXView {
         /// take ints.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void MoveTo([In()] float nx, [In()] float ny);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void MoveBy([In()] float dx, [In()] float dy);
         
         /// <summary>
@@ -602,7 +602,7 @@ namespace Pellenix.DXView {
         /// garbage collector never releases the handle.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: ComAliasName("Pellenix.DXView.wireHENHMETAFILE")]
         public virtual extern System.IntPtr GetMetafile();
         
@@ -610,18 +610,18 @@ namespace Pellenix.DXView {
         /// Pick takes a flag and returns a bool, separate from Picking, which takes coordinates.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool Pick([In()] bool flag);
         
         /// <summary>
         /// Editability is exposed as a bool getter and setter pair.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool GetEditable();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void SetEditable([In()] bool flag);
         
         /// <summary>
@@ -629,11 +629,11 @@ namespace Pellenix.DXView {
         /// plain bools.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern bool ShadowingGet();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(1088)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void ShadowingSet([In()] bool bVal);
     }
 }

@@ -50,7 +50,7 @@ public interface IDXView
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(1004)]
 	[return: MarshalAs(UnmanagedType.Interface)]
-	ISF_PaperSpace CreateImage([In][MarshalAs(UnmanagedType.BStr)] string filaneme);
+	ISF_PaperSpace CreateImage([In][MarshalAs(UnmanagedType.BStr)] string fileName);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(1005)]

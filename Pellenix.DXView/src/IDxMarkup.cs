@@ -21,232 +21,232 @@ namespace Pellenix.DXView
 	public interface IDxMarkup
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		bool Init([MarshalAs(UnmanagedType.Struct)][In] object dxv);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void Render();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void RenderEdit();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void SetPage([MarshalAs(UnmanagedType.Interface)][In] DxDocPage pIOwnerPage);
 
 		[return: MarshalAs(UnmanagedType.Interface)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		ISF_BoundingBox2D GetBoundingBox();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		bool Picking([In] int x, [In] int y);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int PickingHandle([In] int x, [In] int y);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		bool Select([In] bool flag);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		bool IsComplete();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		string GetTypeName();
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int GetID();
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool IsSelected();
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void StartAutoComplete();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		bool OnLMouseDown([In] int x, [In] int y);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool OnLMouseUp([In] int x, [In] int y);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool OnMouseMove([In] int x, [In] int y);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool OnChar([In] int c);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool OnLDoubleClick([In] int x, [In] int y);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool OnMMouseDown([In] int x, [In] int y);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		bool OnMMouseUp([In] int x, [In] int y);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		bool OnRMouseDown([In] int x, [In] int y);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		bool OnRMouseUp([In] int x, [In] int y);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void StartEditing();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void StopEditing();
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool SendBack();
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool SendFront();
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool SendBackward();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		bool SendForward();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void GetVisible([In, Out] ref bool flag);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetVisible([In] bool flag);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetUserID();
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetUserID([MarshalAs(UnmanagedType.BStr)][In] string Name);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void SetCreationDate([In] int year, [In] int month, [In] int day, [In] int hour, [In] int mins, [In] int sec);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void GetCreationDate(out int year, out int month, out int day, out int hour, out int mins, out int sec);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetLastChangeDate([In] int year, [In] int month, [In] int day, [In] int hour, [In] int mins, [In] int sec);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void GetLastChangeDate(out int year, out int month, out int day, out int hour, out int mins, out int sec);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetCreatorName();
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetCreatorName([In][MarshalAs(UnmanagedType.BStr)] string Name);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetChangerName();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void SetChangerName([In][MarshalAs(UnmanagedType.BStr)] string Name);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool Delete();
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.IUnknown)]
 		object GetMSXMLFragment();
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool LoadXML([In][MarshalAs(UnmanagedType.IUnknown)] object fileName, [MarshalAs(UnmanagedType.Interface)][In] DxContext ctx);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetXText([MarshalAs(UnmanagedType.BStr)][In] string text);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetXText();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void SetHREF([In][MarshalAs(UnmanagedType.BStr)] string pVal);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetHREF();
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void ShowXText([In] bool flag);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SetSelectFlag([In] bool flag);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void MoveTo([In] float nx, [In] float ny);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void MoveBy([In] float dx, [In] float dy);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: ComAliasName("Pellenix.DXView.wireHENHMETAFILE")]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		IntPtr GetMetafile();
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool Pick([In] bool flag);
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool GetEditable();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void SetEditable([In] bool flag);
 
 		/// <summary>
@@ -254,10 +254,10 @@ namespace Pellenix.DXView
 		/// Get/Set order used elsewhere in this interface.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		bool ShadowingGet();
 
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void ShadowingSet([In] bool bVal);
 	}

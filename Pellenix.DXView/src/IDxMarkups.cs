@@ -12,7 +12,7 @@ namespace Pellenix.DXView
 {
 	[ComImport]
 	[Guid("A373EF39-5112-4489-AA06-CB7B71711702")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDxMarkups : IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -13,7 +13,7 @@ namespace Pellenix.DXView
 {
 	[ComImport]
 	[Guid("D7094B68-B07D-4446-92A3-DD132E97DFE8")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDxMeasurementMarkup
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

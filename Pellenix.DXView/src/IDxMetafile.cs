@@ -12,20 +12,20 @@ namespace Pellenix.DXView
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
 	public interface IDxMetafile
 	{
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool SaveAs([In][MarshalAs(UnmanagedType.BStr)] string fullName);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void FromHMETAFILE([ComAliasName("Pellenix.DXView.wireHENHMETAFILE")][In] ref _userHENHMETAFILE h_Metafile);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool IsOK();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		bool RequiresOffset(out int offsetX, out int offsetY);
 	}
 }

@@ -15,24 +15,24 @@ namespace Pellenix.DXView
 	public interface IDxRaster
 	{
 		/// <summary>
-		/// 64 sets only the hidden function flag, which changes how tools list the member, not how
+		/// FHidden sets only the hidden function flag, which changes how tools list the member, not how
 		/// it is called.
 		/// </summary>
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool SaveAs([MarshalAs(UnmanagedType.BStr)][In] string fullName);
 
 		[return: ComAliasName("Pellenix.DXView.wireHBITMAP")]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		IntPtr GetHBITMAP();
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void FromHBITMAP([ComAliasName("Pellenix.DXView.wireHBITMAP")][In] ref _userHBITMAP h_bitmap);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		bool IsOK();
 	}
 }

@@ -44,7 +44,7 @@ namespace Pellenix.DXView
 		private void Init()
 		{
 			// FindConnectionPoint hands the point back through an out parameter, so a local
-			// receives it first; the cast that follows only restates the declared type.
+			// receives it first.
 			UCOMIConnectionPoint aPoint = null;
 			// The Guid names the control's outgoing event interface. Every sink helper advised
 			// later is handed to the source as an implementer of this interface, so it must match
@@ -54,7 +54,7 @@ namespace Pellenix.DXView
 			// surfaces as an exception. m_ConnectionPoint then stays null, so the next add_ call
 			// runs Init again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out aPoint);
-			m_ConnectionPoint = (UCOMIConnectionPoint) aPoint;
+			m_ConnectionPoint = aPoint;
 			// A new table is made each time Init runs. The add_ methods call Init only while
 			// m_ConnectionPoint is null, which is at first use or after the last helper was
 			// removed and both fields were cleared, so no listed helper is dropped here.
