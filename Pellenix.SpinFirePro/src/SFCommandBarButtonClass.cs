@@ -11,8 +11,8 @@ namespace Pellenix.SpinFirePro
     /// exactly as they are or calls reach the wrong slot.
     /// </summary>
     [Guid("DD6EBEF8-14D0-11DA-B3A4-0013D4071C31")]
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class SFCommandBarButtonClass : ISFCommandBarButton, SFCommandBarButton, ISFCommandBarControl
     {

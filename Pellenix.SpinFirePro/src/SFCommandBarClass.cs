@@ -8,8 +8,8 @@ namespace Pellenix.SpinFirePro
 	/// Wrapper for a single command bar. FindControl is its only public member.
 	/// </summary>
 	[Guid("8566556A-14F6-11DA-B3A4-0013D4071C31")]
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class SFCommandBarClass : ISFCommandBar, SFCommandBar
     {

@@ -10,7 +10,7 @@ namespace Pellenix.SpinFirePro
     /// enumerator.
     /// </summary>
     [Guid("121A729A-14FE-11DA-B3A4-0013D4071C31")]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class SFCommandBarControlsClass : ISFCommandBarControls, SFCommandBarControls, System.Collections.IEnumerable
     {

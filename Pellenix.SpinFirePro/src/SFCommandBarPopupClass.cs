@@ -9,8 +9,8 @@ namespace Pellenix.SpinFirePro
     /// from the button's only in the last digit of its first group.
     /// </summary>
     [Guid("DD6EBEF9-14D0-11DA-B3A4-0013D4071C31")]
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class SFCommandBarPopupClass : ISFCommandBarPopup, SFCommandBarPopup, ISFCommandBarControl
     {

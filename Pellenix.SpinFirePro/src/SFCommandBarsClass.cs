@@ -9,7 +9,7 @@ namespace Pellenix.SpinFirePro
     /// Top-level collection of command bars. It can be enumerated, searched, and extended by name.
     /// </summary>
     [Guid("85665569-14F6-11DA-B3A4-0013D4071C31")]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class SFCommandBarsClass : ISFCommandBars, SFCommandBars, System.Collections.IEnumerable
     {

@@ -39,15 +39,14 @@ namespace Pellenix.SpinFirePro
         private void Init()
         {
             System.Runtime.InteropServices.UCOMIConnectionPoint pCP = null;
-            // These 16 bytes are the interface id passed to FindConnectionPoint. They select which
-            // outgoing interface of the application to connect to, so changing them connects to
-            // something else or makes the lookup fail.
-            System.Guid tmp_guid = new System.Guid(new byte[] { 24, 68, 91, 99, 143, 98, 245, 71, 130, 123, 175, 42, 160, 175, 244, 223 });
+            // The interface id passed to FindConnectionPoint selects which outgoing interface of
+            // the application to connect to.
+            System.Guid tmp_guid = typeof(_ISFApplicationEvents).GUID;
 
             // A failed lookup throws before m_ConnectionPoint is assigned, so the field stays null
             // and the next add runs Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // The list is created only after the connection point is stored, so a failed lookup
             // leaves both fields null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -73,7 +72,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 // Advise runs before the helper is stored. If it throws, the list never holds a
@@ -92,7 +90,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
 
         /// <summary>
@@ -153,7 +150,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
 
         /// <summary>
@@ -170,7 +166,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -182,7 +177,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
 
         /// <summary>
@@ -227,7 +221,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
 
         /// <summary>
@@ -244,7 +237,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -256,7 +248,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
 
         /// <summary>
@@ -299,7 +290,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
 
         /// <summary>
@@ -316,7 +306,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -328,7 +317,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
 
         /// <summary>
@@ -371,7 +359,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
 
         /// <summary>
@@ -388,7 +375,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -400,7 +386,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
 
         /// <summary>
@@ -443,7 +428,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
 
         /// <summary>
@@ -460,7 +444,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -472,7 +455,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one WindowActivate helper. The size test uses the count from before the removal,
@@ -514,7 +496,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one ItemActivate handler with a sink and cookie of its own.
@@ -529,7 +510,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -541,7 +521,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes the first ItemActivate helper equal to h. Later helpers are not examined once
@@ -583,7 +562,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one ItemSelect handler. Adding the same delegate twice gives two helpers, each with
@@ -599,7 +577,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -611,7 +588,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one ItemSelect helper by delegate equality and unadvises it by its cookie,
@@ -653,7 +629,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one ItemPick handler, advising the sink before it is recorded in the shared list.
@@ -668,7 +643,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -680,7 +654,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one ItemPick helper. A null h matches nothing and leaves the list unchanged.
@@ -721,7 +694,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one ItemChange handler on a sink of its own.
@@ -736,7 +708,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -748,7 +719,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes the first ItemChange helper equal to h, releasing the connection point when it
@@ -790,7 +760,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one ItemDelete handler. Each added handler costs one Advise on the shared
@@ -806,7 +775,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -818,7 +786,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one ItemDelete helper. The unadvise uses the cookie recorded when that helper
@@ -860,7 +827,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one ItemAdd handler with its own sink, cookie and delegate field.
@@ -875,7 +841,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -887,7 +852,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one ItemAdd helper matched by delegate equality, so an equal delegate built
@@ -929,7 +893,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one RClickAction handler. The lock is held for the whole add, including Init and
@@ -945,7 +908,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -957,7 +919,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one RClickAction helper. When it was the last helper of any kind, the connection
@@ -999,7 +960,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one MouseAction handler on a sink of its own.
@@ -1014,7 +974,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -1026,7 +985,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes the first MouseAction helper equal to h; duplicates need one remove each.
@@ -1067,7 +1025,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one MarkupComplete handler, looking up the connection point lazily if needed.
@@ -1082,7 +1039,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -1094,7 +1050,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one MarkupComplete helper and unadvises it. The connection point is released
@@ -1136,7 +1091,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one DocumentNavigate handler with a separate sink and cookie.
@@ -1151,7 +1105,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -1163,7 +1116,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one DocumentNavigate helper matched by delegate equality.
@@ -1204,7 +1156,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one DocumentBeforeNavigate handler. This helper is distinct from any
@@ -1220,7 +1171,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -1232,7 +1182,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one DocumentBeforeNavigate helper. Only that delegate field is compared, so
@@ -1274,7 +1223,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one DocumentNew handler on its own advised sink.
@@ -1289,7 +1237,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -1301,7 +1248,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes the first DocumentNew helper equal to h and releases the connection if it was
@@ -1343,7 +1289,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one DocumentLoaded handler. The helper is stored only after Advise has succeeded.
@@ -1358,7 +1303,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -1370,7 +1314,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one DocumentLoaded helper by delegate equality, then unadvises it using its
@@ -1412,7 +1355,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one DocumentWriteProgress handler with its own sink and cookie.
@@ -1427,7 +1369,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -1439,7 +1380,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one DocumentWriteProgress helper; other progress handlers keep the connection
@@ -1481,7 +1421,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one DocumentReadProgress handler. It is kept separate from write progress handlers
@@ -1497,7 +1436,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -1509,7 +1447,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one DocumentReadProgress helper matched by delegate equality.
@@ -1550,7 +1487,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one DocumentReorder handler on a sink of its own.
@@ -1565,7 +1501,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -1577,7 +1512,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes the first DocumentReorder helper equal to h. The loop stops right after the
@@ -1619,7 +1553,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one DocumentRename handler, advising a new sink even if the delegate is already
@@ -1635,7 +1568,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -1647,7 +1579,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one DocumentRename helper and releases the connection point when it was the only
@@ -1689,7 +1620,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one DocumentDeactivate handler with a separate sink and cookie.
@@ -1704,7 +1634,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -1716,7 +1645,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one DocumentDeactivate helper. Helpers set up for DocumentActivate do not match
@@ -1758,7 +1686,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one DocumentActivate handler on its own advised sink.
@@ -1773,7 +1700,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -1785,7 +1711,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one DocumentActivate helper matched by delegate equality.
@@ -1826,7 +1751,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one DocumentRemove handler, running Init first if the connection point is null.
@@ -1841,7 +1765,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -1853,7 +1776,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes the first DocumentRemove helper equal to h and unadvises it by its cookie.
@@ -1894,7 +1816,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one DocumentAdd handler with its own sink.
@@ -1909,7 +1830,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -1921,7 +1841,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one DocumentAdd helper. The connection point is released only when the count
@@ -1963,7 +1882,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one WorkspaceImport handler on a sink of its own.
@@ -1978,7 +1896,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -1990,7 +1907,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one WorkspaceImport helper matched by delegate equality.
@@ -2031,7 +1947,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one WorkspaceSave handler, kept apart from WorkspaceBeforeSave helpers by its own
@@ -2047,7 +1962,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -2059,7 +1973,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one WorkspaceSave helper; WorkspaceBeforeSave helpers never match here.
@@ -2100,7 +2013,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one WorkspaceBeforeSave handler with its own sink and cookie.
@@ -2115,7 +2027,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -2127,7 +2038,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes the first WorkspaceBeforeSave helper equal to h and releases the connection
@@ -2169,7 +2079,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one WorkspaceClose handler. Adding it twice needs two removes.
@@ -2184,7 +2093,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -2196,7 +2104,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one WorkspaceClose helper and unadvises it with its recorded cookie.
@@ -2237,7 +2144,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one WorkspaceBeforeClose handler on a separate advised sink.
@@ -2252,7 +2158,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -2264,7 +2169,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one WorkspaceBeforeClose helper matched by delegate equality.
@@ -2305,7 +2209,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one WorkspaceOpen handler, storing the helper only after Advise returns a cookie.
@@ -2320,7 +2223,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -2332,7 +2234,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one WorkspaceOpen helper; the shared connection stays while helpers of any kind
@@ -2374,7 +2275,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one ComponentActivate handler with its own sink.
@@ -2389,7 +2289,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -2401,7 +2300,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes the first ComponentActivate helper equal to h.
@@ -2442,7 +2340,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Adds one ComponentBeforeActivate handler, kept apart from ComponentActivate helpers by
@@ -2458,7 +2355,6 @@ namespace Pellenix.SpinFirePro
                 {
                     this.Init();
                 }
-                // END IF
                 _ISFApplicationEvents_SinkHelper tmp_SinkHelper = new _ISFApplicationEvents_SinkHelper();
                 int tmp_Cookie = 0;
                 this.m_ConnectionPoint.Advise(tmp_SinkHelper, out tmp_Cookie);
@@ -2470,7 +2366,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
         /// <summary>
         /// Removes one ComponentBeforeActivate helper and releases the connection point when it was
@@ -2512,7 +2407,6 @@ namespace Pellenix.SpinFirePro
             {
                 System.Threading.Monitor.Exit(this);
             }
-            // END try
         }
 
         /// <summary>

@@ -46,28 +46,28 @@ namespace Pellenix.SpinFirePro
             // The 16 bytes form the interface ID that the connection point is looked up by.
             // FindConnectionPoint takes the ID by ref, so it must be held in a local variable.
             System.Guid iid = new System.Guid(new byte[] {
-                                                    (byte)171,
-                                                    (byte)95,
-                                                    (byte)128,
-                                                    (byte)181,
-                                                    (byte)182,
-                                                    (byte)253,
-                                                    (byte)92,
-                                                    (byte)66,
-                                                    (byte)144,
-                                                    (byte)118,
-                                                    (byte)38,
-                                                    (byte)4,
-                                                    (byte)48,
-                                                    (byte)225,
-                                                    (byte)137,
-                                                    (byte)225
+                                                    171,
+                                                    95,
+                                                    128,
+                                                    181,
+                                                    182,
+                                                    253,
+                                                    92,
+                                                    66,
+                                                    144,
+                                                    118,
+                                                    38,
+                                                    4,
+                                                    48,
+                                                    225,
+                                                    137,
+                                                    225
                                                   });
             // If the container does not offer this interface, the call fails with a COM exception
             // and m_ConnectionPoint stays null. The exception then leaves through the caller's
             // finally, which still releases the lock.
             m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tmp);
-            m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // A fresh list is made on every Init, so a connection point set up again after a full
             // teardown starts with no helpers left from before.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
