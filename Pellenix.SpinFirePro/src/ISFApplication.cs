@@ -108,13 +108,13 @@ namespace Pellenix.SpinFirePro
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ISFApplicationEvents
     {
-        void CommandBarBeforeUpdate([In] int a, [In, Out] ref bool b, [In, Out] ref bool c);
+        void CommandBarBeforeUpdate([In] int ctrlID, [In, Out] ref bool enabled, [In, Out] ref bool handled);
 
         void CommandBarBeforeExecute([In] int a, [In, Out] ref bool b);
 
         void CommandBarUpdate([In] int a);
 
-        void CommandBarExecute([In] int a);
+        void CommandBarExecute([In] int ctrlID);
 
         void Quit();
 
@@ -260,7 +260,7 @@ namespace Pellenix.SpinFirePro
     }
 
     [ComVisible(false)]
-    public delegate void _ISFApplicationEvents_CommandBarBeforeUpdateEventHandler(int a, ref bool b, ref bool c);
+    public delegate void _ISFApplicationEvents_CommandBarBeforeUpdateEventHandler(int ctrlID, ref bool enabled, ref bool handled);
 
     [ComVisible(false)]
     public delegate void _ISFApplicationEvents_CommandBarBeforeExecuteEventHandler(int a, ref bool b);
@@ -269,7 +269,7 @@ namespace Pellenix.SpinFirePro
     public delegate void _ISFApplicationEvents_CommandBarUpdateEventHandler(int a);
 
     [ComVisible(false)]
-    public delegate void _ISFApplicationEvents_CommandBarExecuteEventHandler(int a);
+    public delegate void _ISFApplicationEvents_CommandBarExecuteEventHandler(int ctrlID);
 
     [ComVisible(false)]
     public delegate void _ISFApplicationEvents_QuitEventHandler();

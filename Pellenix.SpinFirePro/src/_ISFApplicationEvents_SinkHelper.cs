@@ -90,7 +90,7 @@ namespace Pellenix.SpinFirePro
         /// The ref flags are passed by reference, so any value the handler writes goes back to the
         /// COM caller. With no handler set they come back exactly as they arrived.
         /// </summary>
-        public void CommandBarBeforeUpdate(int a, ref bool b, ref bool c)
+        public void CommandBarBeforeUpdate(int ctrlID, ref bool enabled, ref bool handled)
         {
             // Every callback checks its field for null before calling it. With no subscriber the
             // notification is dropped, not raised as an error. The field is read once for the test
@@ -98,7 +98,7 @@ namespace Pellenix.SpinFirePro
             // would make the call fail.
             if (m_CommandBarBeforeUpdateDelegate != null)
             {
-                m_CommandBarBeforeUpdateDelegate(a, ref b, ref c);
+                m_CommandBarBeforeUpdateDelegate(ctrlID, ref enabled, ref handled);
             }
         }
 
@@ -121,11 +121,11 @@ namespace Pellenix.SpinFirePro
             }
         }
 
-        public void CommandBarExecute(int a)
+        public void CommandBarExecute(int ctrlID)
         {
             if (m_CommandBarExecuteDelegate != null)
             {
-                m_CommandBarExecuteDelegate(a);
+                m_CommandBarExecuteDelegate(ctrlID);
             }
         }
 
