@@ -1,7 +1,6 @@
 using System;
 using Extensibility;
 using System.Runtime.InteropServices;
-using Microsoft.Win32;
 using Pellenix.SpinFirePro;
 using Pellenix.XView3D;
 
@@ -133,7 +132,7 @@ namespace SFProSTLExport
 			SFCommandBar fileBar = spinfireApp.CommandBars[1]; // main menu
 
 			// get the EXPORT sub popup
-			ISFCommandBarPopup pop = (ISFCommandBarPopup)fileBar.FindControl(2, CMDID.CMDID_FILE_EXPORT_MENU, true, true);
+			ISFCommandBarPopup pop = (ISFCommandBarPopup)fileBar.FindControl((int)SFControlType.sfControlTypePopup, CMDID.CMDID_FILE_EXPORT_MENU, true, true);
 
 			// create our new button
 			// FYI you could use SFCommandBarButton here, but you would loose IntelliSense 
@@ -160,7 +159,7 @@ namespace SFProSTLExport
 			ISFReaderDocument doc = spinfireApp.ActiveDocument;
 
 			// do a safe cast, this should always be true
-			IXView viewer = (doc.GetViewerObject()) as IXView;
+			IXView viewer = doc.GetViewerObject() as IXView;
 
 			// Without an XView viewer there is nothing to export, so no dialog is shown.
 			if (viewer == null)
@@ -177,7 +176,6 @@ namespace SFProSTLExport
 			dlg.CheckFileExists = false;
 			// Only the folder must exist; the file itself is created by the export.
 			dlg.CheckPathExists = true;
-			dlg.AddExtension = true;
 			dlg.Filter = "STL file (*.STL)|*.stl";
 			dlg.FilterIndex = 1;
 			System.Windows.Forms.DialogResult dlgResult =  dlg.ShowDialog();
